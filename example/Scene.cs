@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using UnityEngine;
+
+/// <summary>
+/// The example's scene: the objects the graphs look up, the uScript master object and one object
+/// per graph, whose fields are set as a scene would set them before the graph is enabled. Commands
+/// run frames on the game clock; after each, what changed on screen is printed.
+/// </summary>
+public class Scene
+{
+    public const float FrameTime = 0.05f;
+    public const string Usage = "type <field> <text> (\\n for a line break), click <button>, wait <seconds>, quit";
+
+    private readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
+    private Dictionary<string, string> screen = new Dictionary<string, string>();
+
+    public Scene()
+    {
+        Add("uScript").AddComponent<uScript_MasterComponent>();
+
+        GameObject folderSetting = Add("FolderSetting", false);
+        dirsetter folder = folderSetting.AddComponent<dirsetter_Component>().ExposedVariables;
+        folder.InputField = Field("Folder");
+        folder.WinDows = Add("WinDows");
+        folder.Linux = Add("Linux");
+        folder.KeyName = "Dir";
+        folder.DirDefaultLmao = @"C:\ViCam\Videos";
+        folder.Windows_Defauklt = @"C:\ViCam\Videos";
+        folder.Ubuntu_Defauklt = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "/ViCam/Videos";
+        folderSetting.SetActive(true);
+
+        RunFrames(1);
+    }
+
+    /// <summary>
+    /// Runs one command; false once the user quits.
+    /// </summary>
+    public bool Run(string command)
+    {
+        string[] words = command.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+        string verb = words.Length > 0 ? words[0] : "";
+        string target = words.Length > 1 ? words[1] : "";
+        if (verb == "quit")
+        {
+            return false;
+        }
+        if (verb == "type" && Find<UnityEngine.UI.InputField>(target) is UnityEngine.UI.InputField field)
+        {
+            field.text = words.Length > 2 ? words[2].Replace("\\n", "\n") : "";
+            field.onEndEdit.Invoke(field.text);
+            RunFrames(1);
+        }
+        else if (verb == "click" && Find<uScript_Button>(target) is uScript_Button button)
+        {
+            button.OnPointerClick();
+            RunFrames(1);
+        }
+        else if (verb == "wait" && float.TryParse(target, NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
+        {
+            RunFrames((int)Math.Round(seconds / FrameTime));
+        }
+        else
+        {
+            Console.WriteLine("? " + Usage);
+        }
+        return true;
+    }
+
+    public void Quit()
+    {
+        MonoBehaviour.DestroyAll();
+    }
+
+    private GameObject Add(string name, bool shown = true)
+    {
+        GameObject gameObject = new GameObject(name);
+        gameObject.SetActive(shown);
+        objects[name] = gameObject;
+        return gameObject;
+    }
+
+    private GameObject Field(string name)
+    {
+        GameObject gameObject = Add(name);
+        gameObject.AddComponent<UnityEngine.UI.InputField>();
+        return gameObject;
+    }
+
+    private T Find<T>(string name) where T : class
+    {
+        return objects.TryGetValue(name, out GameObject gameObject) ? gameObject.GetComponent<T>() : null;
+    }
+
+    private void RunFrames(int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            MonoBehaviour.RunFrame(FrameTime);
+        }
+        PrintChanges();
+    }
+
+    /// <summary>
+    /// Prints each line of the screen that differs from the last print.
+    /// </summary>
+    private void PrintChanges()
+    {
+        Dictionary<string, string> now = new Dictionary<string, string>();
+        foreach (GameObject gameObject in objects.Values)
+        {
+            string name = gameObject.name;
+            now[name + " is"] = gameObject.activeSelf ? "shown" : "hidden";
+            if (gameObject.GetComponent<UnityEngine.UI.InputField>() is UnityEngine.UI.InputField field) now[name + " text"] = field.text;
+            if (gameObject.GetComponent<UnityEngine.UI.Text>() is UnityEngine.UI.Text text) now[name + " text"] = text.text;
+        }
+        foreach (KeyValuePair<string, string> line in now)
+        {
+            if (!screen.TryGetValue(line.Key, out string before) || before != line.Value)
+            {
+                Console.WriteLine(line.Key + ": " + line.Value.Replace("\n", "\n    "));
+            }
+        }
+        screen = now;
+    }
+}
