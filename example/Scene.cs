@@ -31,6 +31,16 @@ public class Scene
         folder.Ubuntu_Defauklt = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "/ViCam/Videos";
         folderSetting.SetActive(true);
 
+        GameObject messagesScreen = Add("ScriptedMessages", false);
+        CustomMessagesSetter messages = messagesScreen.AddComponent<CustomMessagesSetter_Component>().ExposedVariables;
+        messages.Object_Savekey = Field("Savekey");
+        messages.Object_Messages = Field("Messages");
+        messages.Object_Timings = Field("Timings");
+        messages.Object_Save = Add("Save");
+        messages.Object_Load = Add("Load");
+        messages.Object_SavedKeys = Label("SavedKeys");
+        messagesScreen.SetActive(true);
+
         RunFrames(1);
     }
 
@@ -88,6 +98,13 @@ public class Scene
         return gameObject;
     }
 
+    private GameObject Label(string name)
+    {
+        GameObject gameObject = Add(name);
+        gameObject.AddComponent<UnityEngine.UI.Text>();
+        return gameObject;
+    }
+
     private T Find<T>(string name) where T : class
     {
         return objects.TryGetValue(name, out GameObject gameObject) ? gameObject.GetComponent<T>() : null;
@@ -117,7 +134,9 @@ public class Scene
         }
         foreach (KeyValuePair<string, string> line in now)
         {
-            if (!screen.TryGetValue(line.Key, out string before) || before != line.Value)
+            // At start, only hidden objects and texts are listed.
+            bool changed = screen.TryGetValue(line.Key, out string before) ? before != line.Value : line.Value != "shown";
+            if (changed)
             {
                 Console.WriteLine(line.Key + ": " + line.Value.Replace("\n", "\n    "));
             }

@@ -90,3 +90,31 @@ public class uScript_InputField : MonoBehaviour
 /// Type of a field the graphs declare and never use.
 /// </summary>
 public class uScript_GUI : MonoBehaviour { }
+
+/// <summary>
+/// Added to the master object by a graph; raises its events on each frame's update, late update
+/// and fixed update.
+/// </summary>
+public class uScript_Update : MonoBehaviour
+{
+    public delegate void uScriptEventHandler(object sender, EventArgs args);
+
+    public event uScriptEventHandler OnUpdate;
+    public event uScriptEventHandler OnLateUpdate;
+    public event uScriptEventHandler OnFixedUpdate;
+
+    private void Update()
+    {
+        OnUpdate?.Invoke(this, EventArgs.Empty);
+    }
+
+    private void LateUpdate()
+    {
+        OnLateUpdate?.Invoke(this, EventArgs.Empty);
+    }
+
+    private void FixedUpdate()
+    {
+        OnFixedUpdate?.Invoke(this, EventArgs.Empty);
+    }
+}

@@ -1,5 +1,5 @@
 // Small working replacement for the uScript runtime's string nodes.
-using UnityEngine;
+using System.Collections.Generic;
 
 public class uScriptAct_SetString : uScriptLogic
 {
@@ -12,5 +12,20 @@ public class uScriptAct_SetString : uScriptLogic
         if (ToLowerCase) result = result.ToLowerInvariant();
         if (TrimWhitespace) result = result.Trim();
         Target = result;
+    }
+}
+
+public class uScriptAct_Concatenate : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    /// <summary>
+    /// Joins every item of A, then every item of B, with Separator between items.
+    /// </summary>
+    public void In(object[] A, object[] B, string Separator, out string Result)
+    {
+        List<object> items = new List<object>(A);
+        items.AddRange(B);
+        Result = string.Join(Separator, items);
     }
 }
