@@ -11,7 +11,7 @@ using UnityEngine;
 public class Scene
 {
     public const float FrameTime = 0.05f;
-    public const string Usage = "type <field> <text> (\\n for a line break), click <button>, wait <seconds>, quit";
+    public const string Usage = "type <field> <text> (\\n for a line break), click <button>, press|release|tap <key>, wait <seconds>, quit";
 
     private readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
     private Dictionary<string, string> screen = new Dictionary<string, string>();
@@ -41,6 +41,21 @@ public class Scene
         messages.Object_SavedKeys = Label("SavedKeys");
         messagesScreen.SetActive(true);
 
+        GameObject player = Add("Player", false);
+        mainplayscript play = player.AddComponent<mainplayscript_Component>().ExposedVariables;
+        play.Object_Chat = Label("Chat");
+        play.Object_History = Label("History");
+        play.Object_InputField = Field("ChatBox");
+        play.Object_Enter = Add("Enter");
+        play.SkipButton = Add("SkipButton");
+        play.MovieDingDong = Add("MovieDingDong");
+        play.MovieDingDong.AddComponent<UnityEngine.Video.VideoPlayer>();
+        play.Gameobject_VideoCamPalyer = Add("Webcam");
+        play.ExtensionsList = new[] { ".mp4", ".webm" };
+        play.StartText = "You're now chatting with a random stranger. Say hi!\n";
+        play.ClosedDuration = 0.1f;
+        player.SetActive(true);
+
         RunFrames(1);
     }
 
@@ -65,6 +80,13 @@ public class Scene
         else if (verb == "click" && Find<uScript_Button>(target) is uScript_Button button)
         {
             button.OnPointerClick();
+            RunFrames(1);
+        }
+        else if (Enum.TryParse(target, true, out KeyCode key) && (verb == "press" || verb == "release" || verb == "tap"))
+        {
+            if (verb != "release") Input.Press(key);
+            if (verb == "tap") MonoBehaviour.RunFrame(FrameTime);
+            if (verb != "press") Input.Release(key);
             RunFrames(1);
         }
         else if (verb == "wait" && float.TryParse(target, NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
@@ -131,11 +153,17 @@ public class Scene
             now[name + " is"] = gameObject.activeSelf ? "shown" : "hidden";
             if (gameObject.GetComponent<UnityEngine.UI.InputField>() is UnityEngine.UI.InputField field) now[name + " text"] = field.text;
             if (gameObject.GetComponent<UnityEngine.UI.Text>() is UnityEngine.UI.Text text) now[name + " text"] = text.text;
+            if (gameObject.GetComponent<UnityEngine.Video.VideoPlayer>() is UnityEngine.Video.VideoPlayer video)
+            {
+                now[name + " url"] = video.url;
+                now[name + " frame"] = video.frame.ToString(CultureInfo.InvariantCulture);
+            }
         }
+        now["labels"] = string.Join("\n", GUI.Labels);
         foreach (KeyValuePair<string, string> line in now)
         {
-            // At start, only hidden objects and texts are listed.
-            bool changed = screen.TryGetValue(line.Key, out string before) ? before != line.Value : line.Value != "shown";
+            // At start, only hidden objects and texts that are not empty are listed.
+            bool changed = screen.TryGetValue(line.Key, out string before) ? before != line.Value : line.Value != "shown" && line.Value != "";
             if (changed)
             {
                 Console.WriteLine(line.Key + ": " + line.Value.Replace("\n", "\n    "));

@@ -82,7 +82,7 @@ public partial class mainplayscript : uScriptLogic
         // The relay counter is cleared at the start of each frame and each incoming event, so the
         // limit counts only the chained relays started from one source. It is cleared only while
         // it is below MaxRelayCallCount; once it reaches the limit, this line leaves it as it is.
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -167,7 +167,7 @@ public partial class mainplayscript : uScriptLogic
     /// </summary>
     private void Instance_OnButtonClick_5 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -176,7 +176,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonDown_5 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -185,7 +185,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonUp_5 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -194,7 +194,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonEnter_5 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -203,7 +203,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonExit_5 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -212,7 +212,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonDrag_5 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -221,7 +221,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnInputFieldValueChange_8 (object o, uScript_InputField.InputFieldEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -233,7 +233,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnInputFieldEditingEnded_8 (object o, uScript_InputField.InputFieldEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -243,7 +243,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonClick_9 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -252,7 +252,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonDown_9 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -261,7 +261,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonUp_9 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -270,7 +270,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonEnter_9 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -279,7 +279,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonExit_9 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -288,7 +288,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnButtonDrag_9 (object o, uScript_Button.ClickEventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -297,7 +297,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_KeyEvent_18 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -306,7 +306,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_KeyEvent_33 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -315,7 +315,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_KeyEvent_49 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -324,7 +324,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_KeyEvent_52 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -333,7 +333,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnUpdate_84 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -342,7 +342,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnLateUpdate_84 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -351,7 +351,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnFixedUpdate_84 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -360,7 +360,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnUpdate_186 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -369,7 +369,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnLateUpdate_186 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -378,7 +378,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Instance_OnFixedUpdate_186 (object o, System.EventArgs e)
     {
-        if (this.relayCallCount < this.MaxRelayCallCount)
+        if (this.relayCallCount < MaxRelayCallCount)
         {
             this.relayCallCount = 0;
         }
@@ -489,7 +489,7 @@ public partial class mainplayscript : uScriptLogic
     {
         // The check uses a post-increment, so the first call compares 0. For example, with a limit
         // of 3, the first three chained relays run and the fourth logs the error instead.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // When CheckDebugBreak returns true, the relay stops here. The delegate passed in is
             // this same relay, so resuming re-enters it from the top, including the counter
@@ -581,7 +581,7 @@ public partial class mainplayscript : uScriptLogic
     /// </summary>
     private void Relay_In_7 ()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("9bc6d5ac-5222-43a6-96b7-3e8e89251fba", "Concatenate", new ContinueExecution(Relay_In_7)))
             {
@@ -707,7 +707,7 @@ public partial class mainplayscript : uScriptLogic
     /// </summary>
     private void Relay_In_15 ()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("b5bb544d-2c1b-4f04-9a39-2f8a08e86b22", "Concatenate", new ContinueExecution(Relay_In_15)))
             {
@@ -744,7 +744,7 @@ public partial class mainplayscript : uScriptLogic
     /// </summary>
     private void Relay_In_17 ()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("908c19a6-e589-4df0-a055-6c281ab1e52d", "Input_Events_Filter", new ContinueExecution(Relay_In_17)))
             {
@@ -775,7 +775,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Relay_In_20 ()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("19f70a46-0820-473c-8274-f5c547c4ab80", "Set_String", new ContinueExecution(Relay_In_20)))
             {
@@ -799,7 +799,7 @@ public partial class mainplayscript : uScriptLogic
     /// </summary>
     private void Relay_uScriptEnable_23 ()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("8b320016-9dcf-4895-aaa4-a685c0238065", "Graph_Events", new ContinueExecution(Relay_uScriptEnable_23)))
             {
@@ -821,7 +821,7 @@ public partial class mainplayscript : uScriptLogic
     /// </summary>
     private void Relay_uScriptDisable_23 ()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("8b320016-9dcf-4895-aaa4-a685c0238065", "Graph_Events", new ContinueExecution(Relay_uScriptDisable_23)))
             {
@@ -836,7 +836,7 @@ public partial class mainplayscript : uScriptLogic
     
     private void Relay_uScriptDestroy_23 ()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("8b320016-9dcf-4895-aaa4-a685c0238065", "Graph_Events", new ContinueExecution(Relay_uScriptDestroy_23)))
             {

@@ -687,7 +687,7 @@ Relay_In_89();
 		{
 			if ( CheckDebugBreak( "7b8e7c05-93e1-4f6c-8991-2088545fcdc2", "Compare_Bool", (ContinueExecution) Relay_In_104 ) )
 				return;
-			logic_uScriptCon_CompareBool_Bool_104 = SolsarexPower______T_YF_N_N_SKYP_;
+			logic_uScriptCon_CompareBool_Bool_104 = NiggePower______T_YF_N_N_SKYP_;
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_104.In( logic_uScriptCon_CompareBool_Bool_104 );
 			bool falsed = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_104.False;
 

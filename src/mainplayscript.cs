@@ -1,10 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyName("Untitled", "")]
 public partial class mainplayscript : uScriptLogic
 {
 	
@@ -503,11 +499,6 @@ public partial class mainplayscript : uScriptLogic
 	
 	
 	private GameObject parentGameObject;
-	/// <summary>
-	/// Holds the current execution state, which starts as Continue.
-	/// </summary>
-	private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
-	private bool m_Breakpoint;
 	private const int MaxRelayCallCount = 1000;
 	private int relayCallCount = 0;
 	

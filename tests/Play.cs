@@ -47,6 +47,21 @@ public sealed class Play : IDisposable
         return printed.ToString();
     }
 
+    /// <summary>
+    /// A new folder holding the given files (paths relative to it, with "/").
+    /// </summary>
+    public static string Folder(params string[] files)
+    {
+        string folder = Directory.CreateTempSubdirectory().FullName;
+        foreach (string file in files)
+        {
+            string path = Path.Combine(folder, file);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, "");
+        }
+        return folder;
+    }
+
     public void Dispose()
     {
         scene.Quit();

@@ -146,10 +146,12 @@ namespace UnityEngine
                     if (behaviour.started) behaviour.Send(message);
                 }
             }
+            GUI.labels.Clear();
             foreach (MonoBehaviour behaviour in Shown())
             {
                 if (behaviour.started) behaviour.Send("OnGUI");
             }
+            Input.EndFrame();
         }
 
         private static List<MonoBehaviour> Shown()

@@ -74,11 +74,3 @@ namespace UnityEngine.EventSystems
     /// </summary>
     internal static class Unused { }
 }
-
-namespace UnityEngine.Video
-{
-    /// <summary>
-    /// The namespace is imported by a graph; nothing of it is used yet.
-    /// </summary>
-    internal static class Unused { }
-}

@@ -101,3 +101,67 @@ public class uScriptAct_IsInListString : uScriptLogic
         Index = Target.Length > 0 ? System.Array.IndexOf(List, Target[0]) : -1;
     }
 }
+
+public class uScriptAct_AccessListString : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void First(string[] StringList, int Index, out string Value)
+    {
+        AtIndex(StringList, 0, out Value);
+    }
+
+    public void Last(string[] StringList, int Index, out string Value)
+    {
+        AtIndex(StringList, StringList.Length - 1, out Value);
+    }
+
+    public void Random(string[] StringList, int Index, out string Value)
+    {
+        AtIndex(StringList, UnityEngine.Random.Range(0, StringList.Length), out Value);
+    }
+
+    /// <summary>
+    /// The item at Index, or "" when there is none.
+    /// </summary>
+    public void AtIndex(string[] StringList, int Index, out string Value)
+    {
+        Value = Index >= 0 && Index < StringList.Length ? StringList[Index] : "";
+    }
+}
+
+public class uScriptAct_GetListSizeString : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(string[] List, out int ListSize)
+    {
+        ListSize = List.Length;
+    }
+}
+
+/// <summary>
+/// Each In gives the next item with Iteration; a call after the last item gives Done and no
+/// Iteration. Reset starts over and gives the first item.
+/// </summary>
+public class uScriptAct_ForEachListString : uScriptLogic
+{
+    private int next;
+
+    public bool Iteration { get; private set; }
+    public bool Done { get; private set; }
+
+    public void In(string[] List, out string Value, out int currentIndex)
+    {
+        Iteration = next < List.Length;
+        Done = !Iteration;
+        currentIndex = Iteration ? next : List.Length;
+        Value = Iteration ? List[next++] : "";
+    }
+
+    public void Reset(string[] List, out string Value, out int currentIndex)
+    {
+        next = 0;
+        In(List, out Value, out currentIndex);
+    }
+}

@@ -29,3 +29,17 @@ public class uScriptAct_Concatenate : uScriptLogic
         Result = string.Join(Separator, items);
     }
 }
+
+public class uScriptAct_ReplaceCharacters : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    /// <summary>
+    /// Replaces each whole occurrence of OldChars with NewChars; an empty OldChars leaves Target as
+    /// it is.
+    /// </summary>
+    public void In(string Target, string OldChars, string NewChars, out string Result)
+    {
+        Result = string.IsNullOrEmpty(OldChars) ? Target : Target.Replace(OldChars, NewChars ?? "");
+    }
+}
