@@ -54,6 +54,7 @@ public class Scene
         play.ExtensionsList = new[] { ".mp4", ".webm" };
         play.StartText = "You're now chatting with a random stranger. Say hi!\n";
         play.ClosedDuration = 0.1f;
+        play.NiggePower______T_YF_N_N_SKYP_ = false;
         player.SetActive(true);
 
         RunFrames(1);

@@ -19,11 +19,11 @@ public class uScriptAct_Log : uScriptLogic
     public bool Out { get { return true; } }
 
     /// <summary>
-    /// Logs the prefix, the targets and the postfix as one line.
+    /// Logs the prefix, the targets (between commas) and the postfix as one line.
     /// </summary>
     public void In(object Prefix, object[] Target, object Postfix)
     {
-        UnityEngine.Debug.Log(Prefix + string.Concat(Target) + Postfix);
+        UnityEngine.Debug.Log(Prefix + string.Join(", ", Target) + Postfix);
     }
 }
 
@@ -71,7 +71,8 @@ public class uScriptAct_Delay : uScriptLogic
 }
 
 /// <summary>
-/// In fires Out when the gate is open, then shuts it for Duration seconds of game time.
+/// In fires Out when the gate is open, then shuts it for Duration seconds of game time, counted
+/// down by Update once a frame.
 /// </summary>
 public class uScriptCon_TimedGate : uScriptLogic
 {
@@ -80,24 +81,25 @@ public class uScriptCon_TimedGate : uScriptLogic
     public event uScriptEventHandler Out;
 
     private bool started;
-    private float openAt;
+    private float shutFor;
 
     public void In(float Duration, bool StartOpen)
     {
         if (!started && !StartOpen)
         {
-            openAt = Time.time + Duration;
+            shutFor = Duration;
         }
         started = true;
-        if (Time.time >= openAt)
+        if (shutFor <= 0)
         {
-            openAt = Time.time + Duration;
+            shutFor = Duration;
             Out?.Invoke(this, EventArgs.Empty);
         }
     }
 
     public void Update()
     {
+        if (shutFor > 0) shutFor -= Time.deltaTime;
     }
 }
 
