@@ -531,9 +531,7 @@ return;
    }
 
    /// <summary>
-   /// Unlike 119, 120 and 121, this node never copies its Target into
-   /// local_KeyNameSS_System_String. Relay_In_92 therefore runs with whatever key name was chosen
-   /// before.
+   /// Same as 119, but with Value_123 for elapsed times from B_122 on.
    /// </summary>
    void Relay_In_123 ()
    {
@@ -543,6 +541,7 @@ return;
          if (CheckDebugBreak("3308fb31-29dd-4961-b98a-ef5670903d2b", "Set_String", new ContinueExecution(Relay_In_123))) { return; }
 
          this.logic_uScriptAct_SetString_uScriptAct_SetString_123.In( this.logic_uScriptAct_SetString_Value_123, this.logic_uScriptAct_SetString_ToUpperCase_123, this.logic_uScriptAct_SetString_ToLowerCase_123, this.logic_uScriptAct_SetString_TrimWhitespace_123, out this.logic_uScriptAct_SetString_Target_123 );
+         this.local_KeyNameSS_System_String = this.logic_uScriptAct_SetString_Target_123;
          if (logic_uScriptAct_SetString_uScriptAct_SetString_123.Out)
          {
             Relay_In_92();

@@ -293,9 +293,9 @@ public partial class mainplayscript : uScriptLogic
             this.logic_uScriptCon_CompareInt_A_193 = (int)this.local_165_System_Int32;
             this.logic_uScriptCon_CompareInt_B_193 = (int)this.local_194_System_Int32;
             this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_193.In(this.logic_uScriptCon_CompareInt_A_193, this.logic_uScriptCon_CompareInt_B_193);
-            // Only an index strictly greater than the message count moves on to AtIndex. With five
-            // messages, indices 0 to 5 stop here and 6 or more go on.
-            if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_193.GreaterThan)
+            // Only an index less than the message count moves on to AtIndex. With five messages,
+            // indices 0 to 4 go on and 5 or more stop here.
+            if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_193.LessThan)
             {
                 this.Relay_AtIndex_172();
             }

@@ -131,7 +131,7 @@ public class uScriptCon_CompareInt : uScriptLogic
 {
     private int order;
 
-    public bool GreaterThan { get { return order > 0; } }
+    public bool LessThan { get { return order < 0; } }
 
     public void In(int A, int B)
     {
