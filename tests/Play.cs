@@ -48,6 +48,14 @@ public sealed class Play : IDisposable
     }
 
     /// <summary>
+    /// Starts with the folder of clips as pref "Dir", and the further prefs given as JSON members.
+    /// </summary>
+    public static Play WithClips(string folder, string prefs = "")
+    {
+        return new Play("{\"Dir\": " + System.Text.Json.JsonSerializer.Serialize(folder) + prefs + "}");
+    }
+
+    /// <summary>
     /// A new folder holding the given files (paths relative to it, with "/").
     /// </summary>
     public static string Folder(params string[] files)

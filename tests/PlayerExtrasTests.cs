@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Text.Json;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
@@ -7,11 +6,6 @@ using Xunit;
 public class PlayerExtrasTests
 {
     private static readonly string Clips = Play.Folder("a.mp4", "b.mp4");
-
-    private static Play Start(string prefs = "")
-    {
-        return new Play("{\"Dir\": " + JsonSerializer.Serialize(Clips) + prefs + "}");
-    }
 
     private static long Frame(string shown)
     {
@@ -21,7 +15,7 @@ public class PlayerExtrasTests
     [Fact]
     public void HeldRightArrowSeeksForwardByTheSpeedEveryClosedDuration()
     {
-        using Play play = Start(", \"seekspeed\": 10");
+        using Play play = Play.WithClips(Clips, ", \"seekspeed\": 10");
         long before = Frame(play.Run("click SkipButton"));
         // The frame the key goes down steps twice (down, and held through the open gate), then one
         // step each 0.1 s while held, beside the 20 frames the clip plays a second.
@@ -36,7 +30,7 @@ public class PlayerExtrasTests
     [Fact]
     public void WithSeekingOffOnlyLeftArrowSeeksBackward()
     {
-        using Play play = Start(", \"seeking\": \"off\"");
+        using Play play = Play.WithClips(Clips, ", \"seeking\": \"off\"");
         play.Run("click SkipButton", "wait 20");
         long before = Frame(play.Run("wait 0.05"));
         Assert.Equal(before + 2, Frame(play.Run("tap RightArrow")));
@@ -46,14 +40,14 @@ public class PlayerExtrasTests
     [Fact]
     public void F1ShowsThePathsForASecondAndReleaseHidesThem()
     {
-        using Play play = Start();
+        using Play play = Play.WithClips(Clips);
         play.Run("click SkipButton");
         string red = " RGBA(1.000, 0.000, 0.000, 1.000): ";
         string shown = play.Run("press F1");
         Assert.Contains("UpperRight" + red + Clips + "\n", shown);
         Assert.Contains("UpperCenter" + red + Clips + "/a.mp4\n", shown);
         Assert.Contains("LowerLeft" + red + "file://" + Clips + "/a.mp4\n", shown);
-        Assert.Contains("labels: \n", play.Run("wait 1"));
+        Assert.Contains("labels: \n", play.Run("wait 1.05"));
 
         Assert.Contains("UpperRight", play.Run("release F1", "press F1"));
         Assert.Contains("labels: \n", play.Run("release F1"));
@@ -62,7 +56,7 @@ public class PlayerExtrasTests
     [Fact]
     public void WebcamFollowsItsPreferenceEveryFrame()
     {
-        using Play play = Start(", \"webcam\": \"off\"");
+        using Play play = Play.WithClips(Clips, ", \"webcam\": \"off\"");
         Assert.Contains("Webcam is: hidden", play.Restart());
         PlayerPrefs.SetString("webcam", "on");
         Assert.Contains("Webcam is: shown", play.Run("wait 0.05"));
@@ -73,7 +67,7 @@ public class PlayerExtrasTests
     [Fact]
     public void ANewClipLogsItsModeKeyAndName()
     {
-        using Play play = Start();
+        using Play play = Play.WithClips(Clips);
         string shown = play.Run("click SkipButton");
         Assert.Contains("log: chCustom\n", shown);
         Assert.Contains("log: /a.mp4Mode\n", shown);

@@ -1,20 +1,14 @@
 using System.IO;
-using System.Text.Json;
 using Xunit;
 
 public class PlayerTests
 {
     private static readonly string Clips = Play.Folder("a.mp4", "b.webm", "sub/c.mp4", "notes.txt");
 
-    private static Play Start(string prefs = "")
-    {
-        return new Play("{\"Dir\": " + JsonSerializer.Serialize(Clips) + prefs + "}");
-    }
-
     [Fact]
     public void PlaylistHoldsTheClipsOfEachExtensionUnderTheFolderInTurn()
     {
-        using Play play = Start();
+        using Play play = Play.WithClips(Clips);
         Assert.Contains("MovieDingDong is: hidden", play.Restart());
         string[] expected = { "a.mp4", "sub/c.mp4", "b.webm", "a.mp4" };
         foreach (string clip in expected)
@@ -24,9 +18,16 @@ public class PlayerTests
     }
 
     [Fact]
+    public void AMissingFolderGivesNoClips()
+    {
+        using Play play = Play.WithClips("/no/such/folder");
+        Assert.DoesNotContain("url", play.Run("click SkipButton"));
+    }
+
+    [Fact]
     public void NextStrangerShowsTheClipAndPutsTheUserOnTop()
     {
-        using Play play = Start();
+        using Play play = Play.WithClips(Clips);
         string shown = play.Run("click SkipButton");
         Assert.Contains("MovieDingDong is: shown", shown);
         Assert.Contains("Chat text: You're now chatting with a random stranger. Say hi!\n    user 0\n", shown);
@@ -42,7 +43,7 @@ public class PlayerTests
     public void TheCheckEveryThreeSecondsMovesOnOnlyFromAClipThatDoesNotPlay()
     {
         string clips = Play.Folder("a.mp4", "b.mp4");
-        using Play play = new Play("{\"Dir\": " + JsonSerializer.Serialize(clips) + "}");
+        using Play play = Play.WithClips(clips);
         play.Run("click SkipButton");
         Assert.DoesNotContain("url", play.Run("wait 3.5"));
 
@@ -53,7 +54,7 @@ public class PlayerTests
     [Fact]
     public void UserChatPutsTheLineOnTopWithoutBreaksAndClearsTheBox()
     {
-        using Play play = Start();
+        using Play play = Play.WithClips(Clips);
         string shown = play.Run("type ChatBox hello there", "click Enter");
         Assert.Contains("Chat text: You: hello there\n", shown);
         Assert.EndsWith("ChatBox text: \n", shown);

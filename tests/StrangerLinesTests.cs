@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Text.Json;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -9,9 +8,9 @@ public class StrangerLinesTests
 
     private const string Pools = ", \"ChatIntro\": \"hi\\nhello\", \"ChatStart\": \"asl?,where from\", \"ChatRegular\": \"lol\\nnice\", \"ChatLate\": \"bye,gtg\"";
 
-    private static Play Start(string prefs)
+    private static Play Start(string prefs = "")
     {
-        return new Play("{\"Dir\": " + JsonSerializer.Serialize(Clips) + prefs + Pools + "}");
+        return Play.WithClips(Clips, prefs + Pools);
     }
 
     private static string[] StrangerLines(string shown)
