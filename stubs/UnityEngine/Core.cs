@@ -82,6 +82,7 @@ namespace UnityEngine
     public class MonoBehaviour : Component
     {
         private static readonly List<MonoBehaviour> live = new List<MonoBehaviour>();
+        private static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
         private bool awake;
         private bool started;
 
@@ -106,7 +107,11 @@ namespace UnityEngine
 
         internal void Send(string message)
         {
-            MethodInfo method = GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+            if (!messages.TryGetValue((GetType(), message), out MethodInfo method))
+            {
+                method = GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+                messages[(GetType(), message)] = method;
+            }
             method?.Invoke(this, null);
         }
 

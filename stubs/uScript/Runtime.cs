@@ -6,15 +6,12 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Base of every graph and node: it knows the object that owns it.
+/// Base of every graph and node. A graph keeps the object that owns it; the nodes here need none.
 /// </summary>
 public class uScriptLogic
 {
-    protected GameObject Parent { get; private set; }
-
     public virtual void SetParent(GameObject g)
     {
-        Parent = g;
     }
 }
 
@@ -55,7 +52,6 @@ public static class uScriptDebug
 /// </summary>
 public class uScript_MasterComponent : MonoBehaviour
 {
-    private static readonly HashSet<string> breakpoints = new HashSet<string>();
     private readonly Dictionary<string, object> nodeValues = new Dictionary<string, object>();
 
     public static uScript_MasterComponent LatestMasterComponent { get; private set; }
@@ -67,9 +63,12 @@ public class uScript_MasterComponent : MonoBehaviour
 
     public string CurrentBreakpoint = "";
 
+    /// <summary>
+    /// Breakpoints are set in the graph editor, which is not here, so no node has one.
+    /// </summary>
     public static bool FindBreakpoint(string guid)
     {
-        return breakpoints.Contains(guid);
+        return false;
     }
 
     /// <summary>
