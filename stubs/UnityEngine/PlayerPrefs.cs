@@ -30,17 +30,10 @@ namespace UnityEngine
             return Values().TryGetValue(key, out object value) && value is int number ? number : defaultValue;
         }
 
+        /// <summary>
+        /// Saves the value, and writes every key back to the file, whole numbers as numbers.
+        /// </summary>
         public static void SetString(string key, string value)
-        {
-            Set(key, value);
-        }
-
-        public static void SetInt(string key, int value)
-        {
-            Set(key, value);
-        }
-
-        private static void Set(string key, object value)
         {
             Values()[key] = value;
             using (FileStream file = File.Create(filePath))
