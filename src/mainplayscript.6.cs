@@ -650,7 +650,8 @@ Relay_In_96();
 
 	/// <summary>
 	/// Compares the new pick with the previously played track. A match sends control back to a
-	/// random pick rather than showing it, and only a different name goes on to be displayed.
+	/// random pick rather than showing it, unless the list holds only that one entry, and only a
+	/// different name goes on to be displayed.
 	/// </summary>
 	private void Relay_In_103() {
 		if ( relayCallCount++ < MaxRelayCallCount )
@@ -663,7 +664,7 @@ Relay_In_96();
 			bool isTrue = logic_uScriptCon_CompareString_uScriptCon_CompareString_103.Same;
 			bool falsed = logic_uScriptCon_CompareString_uScriptCon_CompareString_103.Different;
 
-			if ( isTrue ) {
+			if ( isTrue && local_95_System_StringArray.Length > 1 ) {
 Relay_Random_86();
  }
 

@@ -351,7 +351,7 @@ public partial class mainplayscript : uScriptLogic
 
 	/// <summary>
 	/// Splits the cleaned message text into local_Messages_System_StringArray, then logs it and
-	/// continues with Relay_In_183.
+	/// starts the walk over the timings again at Relay_Reset_183.
 	/// </summary>
 	private void Relay_In_159()
 	{
@@ -369,7 +369,7 @@ public partial class mainplayscript : uScriptLogic
 		if ( logic_uScriptAct_ConvertStringToList_uScriptAct_ConvertStringToList_159.Out )
 		{
 			Relay_In_179();
-			Relay_In_183();
+			Relay_Reset_183();
 			return;
 		}
 		}

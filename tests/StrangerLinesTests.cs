@@ -37,6 +37,16 @@ public class StrangerLinesTests
     }
 
     [Fact]
+    public void AOneLinePoolShowsItsLineOnceAndThePlayerGoesOn()
+    {
+        using Play play = Play.WithClips(Clips, ", \"/a.mp4Mode\": \"Random\", \"ChatLate\": \"bye\"");
+        string shown = play.Run("click SkipButton", "wait 780");
+        Assert.Equal(new[] { "Stranger: bye" }, StrangerLines(shown));
+        Assert.DoesNotContain("infinite loop", shown);
+        Assert.Contains("user 1", play.Run("click SkipButton"));
+    }
+
+    [Fact]
     public void ModeNoneShowsNoStrangerLines()
     {
         using Play play = Start(", \"/a.mp4Mode\": \"None\"");
@@ -46,7 +56,7 @@ public class StrangerLinesTests
     [Fact]
     public void ScriptedMessagesShowAtTheirTimingsAndTheirSetIsLogged()
     {
-        using Play play = Start(", \"/a.mp4SaveKey\": \"Intro\"");
+        using Play play = Start(", \"/a.mp4SaveKey\": \"Intro\", \"/b.mp4SaveKey\": \"Intro\"");
         play.Run("type Savekey Intro", "type Messages hey there\\nhow are you\\nbye", "type Timings 2,5,9", "click Save");
         string shown = play.Run("click SkipButton", "wait 1");
         Assert.Contains("log: MES: hey there, how are you, bye\n", shown);
@@ -58,5 +68,6 @@ public class StrangerLinesTests
         Assert.Equal(2, StrangerLines(play.Run("wait 3")).Length);
         Assert.Equal(new[] { "Stranger: bye", "Stranger: how are you", "Stranger: hey there" }, StrangerLines(play.Run("wait 4")));
         Assert.DoesNotContain("Chat text", play.Run("wait 20"));
+        Assert.Equal(new[] { "Stranger: hey there" }, StrangerLines(play.Run("click SkipButton", "wait 3")));
     }
 }
