@@ -234,14 +234,12 @@ public partial class mainplayscript : uScriptLogic
 	string property_text_Detox_ScriptEditor_Parameter_text_11_Get_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		// The casts make the comparison use Unity's own equality, which also treats a destroyed
-		// object as null, rather than a plain reference check.
-		if ( (UnityEngine.Object)this.Object_Chat != (UnityEngine.Object)null )
+		if ( this.Object_Chat != null )
 		{
 			cachedUIText = this.Object_Chat.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			return cachedUIText.text;
 		}
@@ -255,12 +253,12 @@ public partial class mainplayscript : uScriptLogic
 	void property_text_Detox_ScriptEditor_Parameter_text_11_Set_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_Chat != (UnityEngine.Object)null )
+		if ( this.Object_Chat != null )
 		{
 			cachedUIText = this.Object_Chat.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			cachedUIText.text = property_text_Detox_ScriptEditor_Parameter_text_11;
 		}
@@ -272,12 +270,12 @@ public partial class mainplayscript : uScriptLogic
 	string property_text_Detox_ScriptEditor_Parameter_text_19_Get_Refresh ()
 	{
 		UnityEngine.UI.InputField cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_InputField != (UnityEngine.Object)null )
+		if ( this.Object_InputField != null )
 		{
 			cachedUIText = this.Object_InputField.GetComponent<UnityEngine.UI.InputField>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			return cachedUIText.text;
 		}
@@ -290,12 +288,12 @@ public partial class mainplayscript : uScriptLogic
 	void property_text_Detox_ScriptEditor_Parameter_text_19_Set_Refresh ()
 	{
 		UnityEngine.UI.InputField cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_InputField != (UnityEngine.Object)null )
+		if ( this.Object_InputField != null )
 		{
 			cachedUIText = this.Object_InputField.GetComponent<UnityEngine.UI.InputField>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			cachedUIText.text = property_text_Detox_ScriptEditor_Parameter_text_19;
 		}
@@ -307,12 +305,12 @@ public partial class mainplayscript : uScriptLogic
 	string property_url_Detox_ScriptEditor_Parameter_url_21_Get_Refresh ()
 	{
 		UnityEngine.Video.VideoPlayer VIDEOPLAYER_DETOXPLAYER = null;
-		if ( (UnityEngine.Object)this.MovieDingDong != (UnityEngine.Object)null )
+		if ( this.MovieDingDong != null )
 		{
 			VIDEOPLAYER_DETOXPLAYER = this.MovieDingDong.GetComponent<UnityEngine.Video.VideoPlayer>();
 		}
 		
-		if ( null != (UnityEngine.Object)VIDEOPLAYER_DETOXPLAYER )
+		if ( null != VIDEOPLAYER_DETOXPLAYER )
 		{
 			return VIDEOPLAYER_DETOXPLAYER.url;
 		}
@@ -325,12 +323,12 @@ public partial class mainplayscript : uScriptLogic
 	void property_url_Detox_ScriptEditor_Parameter_url_21_Set_Refresh ()
 	{
 		UnityEngine.Video.VideoPlayer VIDEOPLAYER_DETOXPLAYER = null;
-		if ( (UnityEngine.Object)this.MovieDingDong != (UnityEngine.Object)null )
+		if ( this.MovieDingDong != null )
 		{
 			VIDEOPLAYER_DETOXPLAYER = this.MovieDingDong.GetComponent<UnityEngine.Video.VideoPlayer>();
 		}
 		
-		if ( null != (UnityEngine.Object)VIDEOPLAYER_DETOXPLAYER )
+		if ( null != VIDEOPLAYER_DETOXPLAYER )
 		{
 			VIDEOPLAYER_DETOXPLAYER.url = property_url_Detox_ScriptEditor_Parameter_url_21;
 		}
@@ -341,12 +339,12 @@ public partial class mainplayscript : uScriptLogic
 	string property_text_Detox_ScriptEditor_Parameter_text_26_Get_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_History != (UnityEngine.Object)null )
+		if ( this.Object_History != null )
 		{
 			cachedUIText = this.Object_History.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			return cachedUIText.text;
 		}
@@ -360,12 +358,12 @@ public partial class mainplayscript : uScriptLogic
 	void property_text_Detox_ScriptEditor_Parameter_text_26_Set_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_History != (UnityEngine.Object)null )
+		if ( this.Object_History != null )
 		{
 			cachedUIText = this.Object_History.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			cachedUIText.text = property_text_Detox_ScriptEditor_Parameter_text_26;
 		}
@@ -377,12 +375,12 @@ public partial class mainplayscript : uScriptLogic
 	bool property_isPlaying_Detox_ScriptEditor_Parameter_isPlaying_36_Get_Refresh ()
 	{
 		UnityEngine.Video.VideoPlayer VIDEOPLAYER_DETOXPLAYER = null;
-		if ( (UnityEngine.Object)this.MovieDingDong != (UnityEngine.Object)null )
+		if ( this.MovieDingDong != null )
 		{
 			VIDEOPLAYER_DETOXPLAYER = this.MovieDingDong.GetComponent<UnityEngine.Video.VideoPlayer>();
 		}
 		
-		if ( null != (UnityEngine.Object)VIDEOPLAYER_DETOXPLAYER )
+		if ( null != VIDEOPLAYER_DETOXPLAYER )
 		{
 			return VIDEOPLAYER_DETOXPLAYER.isPlaying;
 		}
@@ -400,12 +398,12 @@ public partial class mainplayscript : uScriptLogic
 	long property_frame_Detox_ScriptEditor_Parameter_frame_51_Get_Refresh ()
 	{
 		UnityEngine.Video.VideoPlayer VIDEOPLAYER_DETOXPLAYER = null;
-		if ( (UnityEngine.Object)this.MovieDingDong != (UnityEngine.Object)null )
+		if ( this.MovieDingDong != null )
 		{
 			VIDEOPLAYER_DETOXPLAYER = this.MovieDingDong.GetComponent<UnityEngine.Video.VideoPlayer>();
 		}
 		
-		if ( null != (UnityEngine.Object)VIDEOPLAYER_DETOXPLAYER )
+		if ( null != VIDEOPLAYER_DETOXPLAYER )
 		{
 			return VIDEOPLAYER_DETOXPLAYER.frame;
 		}
@@ -418,12 +416,12 @@ public partial class mainplayscript : uScriptLogic
 	void property_frame_Detox_ScriptEditor_Parameter_frame_51_Set_Refresh ()
 	{
 		UnityEngine.Video.VideoPlayer VIDEOPLAYER_DETOXPLAYER = null;
-		if ( (UnityEngine.Object)this.MovieDingDong != (UnityEngine.Object)null )
+		if ( this.MovieDingDong != null )
 		{
 			VIDEOPLAYER_DETOXPLAYER = this.MovieDingDong.GetComponent<UnityEngine.Video.VideoPlayer>();
 		}
 		
-		if ( null != (UnityEngine.Object)VIDEOPLAYER_DETOXPLAYER )
+		if ( null != VIDEOPLAYER_DETOXPLAYER )
 		{
 			VIDEOPLAYER_DETOXPLAYER.frame = property_frame_Detox_ScriptEditor_Parameter_frame_51;
 		}
@@ -439,12 +437,12 @@ public partial class mainplayscript : uScriptLogic
 	string property_text_Detox_ScriptEditor_Parameter_text_88_Get_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_Chat != (UnityEngine.Object)null )
+		if ( this.Object_Chat != null )
 		{
 			cachedUIText = this.Object_Chat.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			return cachedUIText.text;
 		}
@@ -458,12 +456,12 @@ public partial class mainplayscript : uScriptLogic
 	void property_text_Detox_ScriptEditor_Parameter_text_88_Set_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_Chat != (UnityEngine.Object)null )
+		if ( this.Object_Chat != null )
 		{
 			cachedUIText = this.Object_Chat.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			cachedUIText.text = property_text_Detox_ScriptEditor_Parameter_text_88;
 		}
@@ -471,12 +469,12 @@ public partial class mainplayscript : uScriptLogic
 	string property_text_Detox_ScriptEditor_Parameter_text_166_Get_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_Chat != (UnityEngine.Object)null )
+		if ( this.Object_Chat != null )
 		{
 			cachedUIText = this.Object_Chat.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			return cachedUIText.text;
 		}
@@ -486,12 +484,12 @@ public partial class mainplayscript : uScriptLogic
 	void property_text_Detox_ScriptEditor_Parameter_text_166_Set_Refresh ()
 	{
 		UnityEngine.UI.Text cachedUIText = null;
-		if ( (UnityEngine.Object)this.Object_Chat != (UnityEngine.Object)null )
+		if ( this.Object_Chat != null )
 		{
 			cachedUIText = this.Object_Chat.GetComponent<UnityEngine.UI.Text>();
 		}
 		
-		if ( null != (UnityEngine.Object)cachedUIText )
+		if ( null != cachedUIText )
 		{
 			cachedUIText.text = property_text_Detox_ScriptEditor_Parameter_text_166;
 		}
@@ -516,13 +514,12 @@ public partial class mainplayscript : uScriptLogic
 		// is false. In the second case the previous and current object can be the same, and the
 		// removal just below takes off the handlers the last pass added before they are added
 		// again.
-		if ((UnityEngine.Object)this.SkipButton_previous != (UnityEngine.Object)this.SkipButton || !m_RegisteredForEvents)
+		if (this.SkipButton_previous != this.SkipButton || !m_RegisteredForEvents)
 		{
-			if ((UnityEngine.Object)null != (UnityEngine.Object)this.SkipButton_previous)
+			if (null != this.SkipButton_previous)
 			{
-				uScript_Button tmpComponent = null;
-				tmpComponent = this.SkipButton_previous.GetComponent<uScript_Button>();
-				if ((UnityEngine.Object)null != (UnityEngine.Object)tmpComponent)
+				uScript_Button tmpComponent = this.SkipButton_previous.GetComponent<uScript_Button>();
+				if (null != tmpComponent)
 				{
 					// Removing with a new delegate instance works because C# delegates compare
 					// equal when their target and method match. So this finds the handler added on
@@ -539,18 +536,17 @@ public partial class mainplayscript : uScriptLogic
 			// the next pass compares against, and detaches from, the object that really holds the
 			// handlers.
 			this.SkipButton_previous = this.SkipButton;
-			if ((UnityEngine.Object)null != (UnityEngine.Object)this.SkipButton)
+			if (null != this.SkipButton)
 			{
-				uScript_Button tmpComponent = null;
-				tmpComponent = this.SkipButton.GetComponent<uScript_Button>();
+				uScript_Button tmpComponent = this.SkipButton.GetComponent<uScript_Button>();
 				// The button has to carry a uScript_Button to raise these events, so one is added
 				// when the object lacks it. A second pass finds the added component and does not
 				// add another.
-				if ( (UnityEngine.Object)null == (UnityEngine.Object)tmpComponent )
+				if ( null == tmpComponent )
 				{
 					tmpComponent = this.SkipButton.AddComponent<uScript_Button>();
 				}
-				if ((UnityEngine.Object)null != (UnityEngine.Object)tmpComponent)
+				if (null != tmpComponent)
 				{
 					tmpComponent.OnButtonClick += new uScript_Button.uScriptEventHandler(Instance_OnButtonClick_5);
 					tmpComponent.OnButtonDown += new uScript_Button.uScriptEventHandler(Instance_OnButtonDown_5);
@@ -563,28 +559,26 @@ public partial class mainplayscript : uScriptLogic
 		}
 		// The same detach, remember, attach sequence as the skip button, for the chat input
 		// field's value-change and editing-ended events.
-		if ((UnityEngine.Object)this.Object_InputField_previous != (UnityEngine.Object)this.Object_InputField || !m_RegisteredForEvents)
+		if (this.Object_InputField_previous != this.Object_InputField || !m_RegisteredForEvents)
 		{
-			if ((UnityEngine.Object)null != (UnityEngine.Object)this.Object_InputField_previous)
+			if (null != this.Object_InputField_previous)
 			{
-				uScript_InputField tmpComponent = null;
-				tmpComponent = this.Object_InputField_previous.GetComponent<uScript_InputField>();
-				if ((UnityEngine.Object)null != (UnityEngine.Object)tmpComponent)
+				uScript_InputField tmpComponent = this.Object_InputField_previous.GetComponent<uScript_InputField>();
+				if (null != tmpComponent)
 				{
 					tmpComponent.OnInputFieldValueChange -= new uScript_InputField.uScriptEventHandler(Instance_OnInputFieldValueChange_8);
 					tmpComponent.OnInputFieldEditingEnded -= new uScript_InputField.uScriptEventHandler(Instance_OnInputFieldEditingEnded_8);
 				}
 			}
 			this.Object_InputField_previous = this.Object_InputField;
-			if ((UnityEngine.Object)null != (UnityEngine.Object)this.Object_InputField)
+			if (null != this.Object_InputField)
 			{
-				uScript_InputField tmpComponent = null;
-				tmpComponent = this.Object_InputField.GetComponent<uScript_InputField>();
-				if ( (UnityEngine.Object)null == (UnityEngine.Object)tmpComponent )
+				uScript_InputField tmpComponent = this.Object_InputField.GetComponent<uScript_InputField>();
+				if ( null == tmpComponent )
 				{
 					tmpComponent = this.Object_InputField.AddComponent<uScript_InputField>();
 				}
-				if ((UnityEngine.Object)null != (UnityEngine.Object)tmpComponent)
+				if (null != tmpComponent)
 				{
 					tmpComponent.OnInputFieldValueChange += new uScript_InputField.uScriptEventHandler(Instance_OnInputFieldValueChange_8);
 					tmpComponent.OnInputFieldEditingEnded += new uScript_InputField.uScriptEventHandler(Instance_OnInputFieldEditingEnded_8);
@@ -593,13 +587,12 @@ public partial class mainplayscript : uScriptLogic
 		}
 		// The same sequence for the enter button. It uses the handlers numbered 9, which are kept
 		// apart from the skip button's handlers numbered 5.
-		if ((UnityEngine.Object)this.Object_Enter_previous != (UnityEngine.Object)this.Object_Enter || !m_RegisteredForEvents)
+		if (this.Object_Enter_previous != this.Object_Enter || !m_RegisteredForEvents)
 		{
-			if ((UnityEngine.Object)null != (UnityEngine.Object)this.Object_Enter_previous)
+			if (null != this.Object_Enter_previous)
 			{
-				uScript_Button tmpComponent = null;
-				tmpComponent = this.Object_Enter_previous.GetComponent<uScript_Button>();
-				if ((UnityEngine.Object)null != (UnityEngine.Object)tmpComponent)
+				uScript_Button tmpComponent = this.Object_Enter_previous.GetComponent<uScript_Button>();
+				if (null != tmpComponent)
 				{
 					tmpComponent.OnButtonClick -= new uScript_Button.uScriptEventHandler(Instance_OnButtonClick_9);
 					tmpComponent.OnButtonDown -= new uScript_Button.uScriptEventHandler(Instance_OnButtonDown_9);
@@ -610,15 +603,14 @@ public partial class mainplayscript : uScriptLogic
 				}
 			}
 			this.Object_Enter_previous = this.Object_Enter;
-			if ((UnityEngine.Object)null != (UnityEngine.Object)this.Object_Enter)
+			if (null != this.Object_Enter)
 			{
-				uScript_Button tmpComponent = null;
-				tmpComponent = this.Object_Enter.GetComponent<uScript_Button>();
-				if ( (UnityEngine.Object)null == (UnityEngine.Object)tmpComponent )
+				uScript_Button tmpComponent = this.Object_Enter.GetComponent<uScript_Button>();
+				if ( null == tmpComponent )
 				{
 					tmpComponent = this.Object_Enter.AddComponent<uScript_Button>();
 				}
-				if ((UnityEngine.Object)null != (UnityEngine.Object)tmpComponent)
+				if (null != tmpComponent)
 				{
 					tmpComponent.OnButtonClick += new uScript_Button.uScriptEventHandler(Instance_OnButtonClick_9);
 					tmpComponent.OnButtonDown += new uScript_Button.uScriptEventHandler(Instance_OnButtonDown_9);
@@ -631,19 +623,19 @@ public partial class mainplayscript : uScriptLogic
 		}
 		// These objects raise no events here, so only the remembered reference is brought up to
 		// date.
-		if ((UnityEngine.Object)this.Object_History_previous != (UnityEngine.Object)this.Object_History || !m_RegisteredForEvents)
+		if (this.Object_History_previous != this.Object_History || !m_RegisteredForEvents)
 		{
 			this.Object_History_previous = this.Object_History;
 		}
-		if ((UnityEngine.Object)this.MovieDingDong_previous != (UnityEngine.Object)this.MovieDingDong || !m_RegisteredForEvents)
+		if (this.MovieDingDong_previous != this.MovieDingDong || !m_RegisteredForEvents)
 		{
 			this.MovieDingDong_previous = this.MovieDingDong;
 		}
-		if ((UnityEngine.Object)this.Gameobject_VideoCamPalyer_previous != (UnityEngine.Object)this.Gameobject_VideoCamPalyer || !m_RegisteredForEvents)
+		if (this.Gameobject_VideoCamPalyer_previous != this.Gameobject_VideoCamPalyer || !m_RegisteredForEvents)
 		{
 			this.Gameobject_VideoCamPalyer_previous = this.Gameobject_VideoCamPalyer;
 		}
-		if ((UnityEngine.Object)this.Object_Chat_previous != (UnityEngine.Object)this.Object_Chat || !m_RegisteredForEvents)
+		if (this.Object_Chat_previous != this.Object_Chat || !m_RegisteredForEvents)
 		{
 			this.Object_Chat_previous = this.Object_Chat;
 		}
