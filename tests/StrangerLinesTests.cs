@@ -15,7 +15,7 @@ public class StrangerLinesTests
 
     private static string[] StrangerLines(string shown)
     {
-        string chat = Regex.Matches(shown, @"Chat text: ((?:.|\n    )*)").Last().Groups[1].Value;
+        string chat = Regex.Matches(shown, @"Chat text: ((?:.|\n    )*)").LastOrDefault()?.Groups[1].Value ?? "";
         return chat.Split("\n    ").Where(line => line.StartsWith("Stranger: ")).ToArray();
     }
 
@@ -31,8 +31,14 @@ public class StrangerLinesTests
             Assert.NotEqual(late[i - 1], late[i]);
         }
 
-        Assert.Contains(StrangerLines(play.Run("click SkipButton", "click SkipButton", "wait 15"))[0], new[] { "Stranger: hi", "Stranger: hello" });
-        Assert.Contains(StrangerLines(play.Run("wait 20"))[0], new[] { "Stranger: asl?", "Stranger: where from" });
+        // The first line comes 5 to 15 s after the skip, at a random time: a line shown in the
+        // first 14 s is from ChatIntro.
+        play.Run("click SkipButton", "click SkipButton");
+        for (int second = 0; second < 14; second++)
+        {
+            Assert.All(StrangerLines(play.Run("wait 1")), line => Assert.Contains(line, new[] { "Stranger: hi", "Stranger: hello" }));
+        }
+        Assert.Contains(StrangerLines(play.Run("wait 21"))[0], new[] { "Stranger: asl?", "Stranger: where from" });
         Assert.Contains(StrangerLines(play.Run("wait 60"))[0], new[] { "Stranger: lol", "Stranger: nice" });
     }
 
