@@ -143,12 +143,12 @@ public class CustomMessagesSetter : uScriptLogic
 	/// comma is stored as more than one entry.
 	/// </summary>
 	System.String logic_uScriptAct_ConvertListToString_Delimiter_24 = ",";
-	System.Boolean logic_uScriptAct_ConvertListToString_CleanNames_24 = (bool)true;
+	System.Boolean logic_uScriptAct_ConvertListToString_CleanNames_24 = true;
 	System.String logic_uScriptAct_ConvertListToString_Result_24;
 	bool logic_uScriptAct_ConvertListToString_Out_24 = true;
 	uScriptAct_ConvertStringToList logic_uScriptAct_ConvertStringToList_uScriptAct_ConvertStringToList_25 = new uScriptAct_ConvertStringToList( );
 	System.String logic_uScriptAct_ConvertStringToList_Target_25 = "";
-	System.Boolean logic_uScriptAct_ConvertStringToList_preserveLength_25 = (bool)true;
+	System.Boolean logic_uScriptAct_ConvertStringToList_preserveLength_25 = true;
 	System.Single logic_uScriptAct_ConvertStringToList_paddingValue_25;
 	System.Int32 logic_uScriptAct_ConvertStringToList_stringCount_25;
 	System.Int32 logic_uScriptAct_ConvertStringToList_intCount_25;
@@ -559,7 +559,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnInputFieldValueChange_0()
 	{
-		if(CheckDebugBreak("98bf914c-5985-44fd-809e-f06870048e7e", "UI_Input_Field_Events", (ContinueExecution)Relay_OnInputFieldValueChange_0))
+		if(CheckDebugBreak("98bf914c-5985-44fd-809e-f06870048e7e", "UI_Input_Field_Events", Relay_OnInputFieldValueChange_0))
 		{
 			return;
 		}
@@ -575,7 +575,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnInputFieldEditingEnded_0()
 	{
-		if(CheckDebugBreak("98bf914c-5985-44fd-809e-f06870048e7e", "UI_Input_Field_Events", (ContinueExecution)Relay_OnInputFieldEditingEnded_0))
+		if(CheckDebugBreak("98bf914c-5985-44fd-809e-f06870048e7e", "UI_Input_Field_Events", Relay_OnInputFieldEditingEnded_0))
 		{
 			return;
 		}
@@ -590,7 +590,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnInputFieldValueChange_1()
 	{
-		if(CheckDebugBreak("c79ef41d-2290-4898-baad-206fd1ee2384", "UI_Input_Field_Events", (ContinueExecution)Relay_OnInputFieldValueChange_1))
+		if(CheckDebugBreak("c79ef41d-2290-4898-baad-206fd1ee2384", "UI_Input_Field_Events", Relay_OnInputFieldValueChange_1))
 		{
 			return;
 		}
@@ -606,7 +606,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnInputFieldEditingEnded_1()
 	{
-		if(CheckDebugBreak("c79ef41d-2290-4898-baad-206fd1ee2384", "UI_Input_Field_Events", (ContinueExecution)Relay_OnInputFieldEditingEnded_1))
+		if(CheckDebugBreak("c79ef41d-2290-4898-baad-206fd1ee2384", "UI_Input_Field_Events", Relay_OnInputFieldEditingEnded_1))
 		{
 			return;
 		}
@@ -621,7 +621,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnButtonClick_6()
 	{
-		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", (ContinueExecution)Relay_OnButtonClick_6))
+		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", Relay_OnButtonClick_6))
 		{
 			return;
 		}
@@ -637,7 +637,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnButtonDown_6()
 	{
-		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", (ContinueExecution)Relay_OnButtonDown_6))
+		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", Relay_OnButtonDown_6))
 		{
 			return;
 		}
@@ -645,7 +645,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonUp_6()
 	{
-		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", (ContinueExecution)Relay_OnButtonUp_6))
+		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", Relay_OnButtonUp_6))
 		{
 			return;
 		}
@@ -653,7 +653,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonEnter_6()
 	{
-		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", (ContinueExecution)Relay_OnButtonEnter_6))
+		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", Relay_OnButtonEnter_6))
 		{
 			return;
 		}
@@ -661,7 +661,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonExit_6()
 	{
-		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", (ContinueExecution)Relay_OnButtonExit_6))
+		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", Relay_OnButtonExit_6))
 		{
 			return;
 		}
@@ -669,7 +669,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonDrag_6()
 	{
-		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", (ContinueExecution)Relay_OnButtonDrag_6))
+		if(CheckDebugBreak("f6e56eae-1519-4d06-9050-c67bc7954db6", "UI_Button_Events", Relay_OnButtonDrag_6))
 		{
 			return;
 		}
@@ -680,7 +680,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnButtonClick_7()
 	{
-		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", (ContinueExecution)Relay_OnButtonClick_7))
+		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", Relay_OnButtonClick_7))
 		{
 			return;
 		}
@@ -696,7 +696,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnButtonDown_7()
 	{
-		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", (ContinueExecution)Relay_OnButtonDown_7))
+		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", Relay_OnButtonDown_7))
 		{
 			return;
 		}
@@ -704,7 +704,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonUp_7()
 	{
-		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", (ContinueExecution)Relay_OnButtonUp_7))
+		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", Relay_OnButtonUp_7))
 		{
 			return;
 		}
@@ -712,7 +712,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonEnter_7()
 	{
-		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", (ContinueExecution)Relay_OnButtonEnter_7))
+		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", Relay_OnButtonEnter_7))
 		{
 			return;
 		}
@@ -720,7 +720,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonExit_7()
 	{
-		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", (ContinueExecution)Relay_OnButtonExit_7))
+		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", Relay_OnButtonExit_7))
 		{
 			return;
 		}
@@ -728,7 +728,7 @@ public class CustomMessagesSetter : uScriptLogic
 	
 	void Relay_OnButtonDrag_7()
 	{
-		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", (ContinueExecution)Relay_OnButtonDrag_7))
+		if(CheckDebugBreak("c809cc29-1977-4ffe-b09d-1e677c803ea0", "UI_Button_Events", Relay_OnButtonDrag_7))
 		{
 			return;
 		}
@@ -740,7 +740,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnInputFieldValueChange_10()
 	{
-		if(CheckDebugBreak("135a3100-f959-49b1-a4b7-5c3e1cfea997", "UI_Input_Field_Events", (ContinueExecution)Relay_OnInputFieldValueChange_10))
+		if(CheckDebugBreak("135a3100-f959-49b1-a4b7-5c3e1cfea997", "UI_Input_Field_Events", Relay_OnInputFieldValueChange_10))
 		{
 			return;
 		}
@@ -755,7 +755,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnInputFieldEditingEnded_10()
 	{
-		if(CheckDebugBreak("135a3100-f959-49b1-a4b7-5c3e1cfea997", "UI_Input_Field_Events", (ContinueExecution)Relay_OnInputFieldEditingEnded_10))
+		if(CheckDebugBreak("135a3100-f959-49b1-a4b7-5c3e1cfea997", "UI_Input_Field_Events", Relay_OnInputFieldEditingEnded_10))
 		{
 			return;
 		}
@@ -776,7 +776,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("a790c4b2-7adc-4783-a3f4-56924137d806", "Set_Preference_Key__String_", (ContinueExecution)Relay_In_13))
+			if (CheckDebugBreak("a790c4b2-7adc-4783-a3f4-56924137d806", "Set_Preference_Key__String_", Relay_In_13))
 			{
 				return;
 			}
@@ -804,7 +804,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("5ed75357-6e68-49be-af35-cfee542f83d2", "Set_Preference_Key__String_", (ContinueExecution)Relay_In_14))
+			if (CheckDebugBreak("5ed75357-6e68-49be-af35-cfee542f83d2", "Set_Preference_Key__String_", Relay_In_14))
 			{
 				return;
 			}
@@ -834,7 +834,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("ea06adbb-a855-4755-9dc1-e5eb6f9bdbcc", "Concatenate", (ContinueExecution)Relay_In_15))
+			if (CheckDebugBreak("ea06adbb-a855-4755-9dc1-e5eb6f9bdbcc", "Concatenate", Relay_In_15))
 			{
 				return;
 			}
@@ -874,7 +874,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("295c0c6d-6b3a-4c89-aa63-ec24cdcd79e6", "Concatenate", (ContinueExecution)Relay_In_16))
+			if (CheckDebugBreak("295c0c6d-6b3a-4c89-aa63-ec24cdcd79e6", "Concatenate", Relay_In_16))
 			{
 				return;
 			}
@@ -907,7 +907,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("92296964-3ed6-40dd-84cb-c6471c865304", "Get_Preference_Key__String_", (ContinueExecution)Relay_In_22))
+			if (CheckDebugBreak("92296964-3ed6-40dd-84cb-c6471c865304", "Get_Preference_Key__String_", Relay_In_22))
 			{
 				return;
 			}
@@ -934,7 +934,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("6a97e807-6dce-433c-85c1-22e3df0b939c", "Convert_List_to_String", (ContinueExecution)Relay_In_24))
+			if (CheckDebugBreak("6a97e807-6dce-433c-85c1-22e3df0b939c", "Convert_List_to_String", Relay_In_24))
 			{
 				return;
 			}
@@ -948,7 +948,7 @@ public class CustomMessagesSetter : uScriptLogic
 					// so the joined string never has stale trailing names.
 					if(logic_uScriptAct_ConvertListToString_Target_24.Length != i + ___arr.Length )
 						{ System.Array.Resize<System.Object>(ref logic_uScriptAct_ConvertListToString_Target_24, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, (System.Array)(logic_uScriptAct_ConvertListToString_Target_24), i, ___arr.Length);
+					System.Array.Copy(___arr, 0, logic_uScriptAct_ConvertListToString_Target_24, i, ___arr.Length);
 					i += ___arr.Length;
 				}
 				logic_uScriptAct_ConvertListToString_uScriptAct_ConvertListToString_24.In(logic_uScriptAct_ConvertListToString_Target_24, logic_uScriptAct_ConvertListToString_Delimiter_24, logic_uScriptAct_ConvertListToString_CleanNames_24, out logic_uScriptAct_ConvertListToString_Result_24);
@@ -972,7 +972,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("225afc97-8f14-4dcd-bff4-2bfb04880332", "Convert_String_to_List", (ContinueExecution)Relay_In_25))
+			if (CheckDebugBreak("225afc97-8f14-4dcd-bff4-2bfb04880332", "Convert_String_to_List", Relay_In_25))
 			{
 				return;
 			}
@@ -1000,7 +1000,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("e2ccda94-1d67-4e38-9840-01a56fbee807", "Modify_List__String_", (ContinueExecution)Relay_AddToList_27))
+			if (CheckDebugBreak("e2ccda94-1d67-4e38-9840-01a56fbee807", "Modify_List__String_", Relay_AddToList_27))
 			{
 				return;
 			}
@@ -1020,7 +1020,7 @@ public class CustomMessagesSetter : uScriptLogic
 					// from an earlier, longer run remain.
 					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + ___arr.Length )
 						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, (System.Array)(logic_uScriptAct_ModifyListString_StringList_27), i, ___arr.Length);
+					System.Array.Copy(___arr, 0, logic_uScriptAct_ModifyListString_StringList_27, i, ___arr.Length);
 					i += ___arr.Length;
 				}
 				logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_27.AddToList(logic_uScriptAct_ModifyListString_Target_27, ref logic_uScriptAct_ModifyListString_StringList_27, out logic_uScriptAct_ModifyListString_ListCount_27);
@@ -1046,7 +1046,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("e2ccda94-1d67-4e38-9840-01a56fbee807", "Modify_List__String_", (ContinueExecution)Relay_RemoveFromList_27))
+			if (CheckDebugBreak("e2ccda94-1d67-4e38-9840-01a56fbee807", "Modify_List__String_", Relay_RemoveFromList_27))
 			{
 				return;
 			}
@@ -1064,7 +1064,7 @@ public class CustomMessagesSetter : uScriptLogic
 					___arr = local_26_System_StringArray;
 					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + ___arr.Length )
 						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, (System.Array)(logic_uScriptAct_ModifyListString_StringList_27), i, ___arr.Length);
+					System.Array.Copy(___arr, 0, logic_uScriptAct_ModifyListString_StringList_27, i, ___arr.Length);
 					i += ___arr.Length;
 				}
 				logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_27.RemoveFromList(logic_uScriptAct_ModifyListString_Target_27, ref logic_uScriptAct_ModifyListString_StringList_27, out logic_uScriptAct_ModifyListString_ListCount_27);
@@ -1088,7 +1088,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("e2ccda94-1d67-4e38-9840-01a56fbee807", "Modify_List__String_", (ContinueExecution)Relay_EmptyList_27))
+			if (CheckDebugBreak("e2ccda94-1d67-4e38-9840-01a56fbee807", "Modify_List__String_", Relay_EmptyList_27))
 			{
 				return;
 			}
@@ -1106,7 +1106,7 @@ public class CustomMessagesSetter : uScriptLogic
 					___arr = local_26_System_StringArray;
 					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + ___arr.Length )
 						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, (System.Array)(logic_uScriptAct_ModifyListString_StringList_27), i, ___arr.Length);
+					System.Array.Copy(___arr, 0, logic_uScriptAct_ModifyListString_StringList_27, i, ___arr.Length);
 					i += ___arr.Length;
 				}
 				logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_27.EmptyList(logic_uScriptAct_ModifyListString_Target_27, ref logic_uScriptAct_ModifyListString_StringList_27, out logic_uScriptAct_ModifyListString_ListCount_27);
@@ -1130,7 +1130,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("715e8afb-7c17-4189-bed1-ed6b05c984c1", "Set_Preference_Key__String_", (ContinueExecution)Relay_In_29))
+			if (CheckDebugBreak("715e8afb-7c17-4189-bed1-ed6b05c984c1", "Set_Preference_Key__String_", Relay_In_29))
 			{
 				return;
 			}
@@ -1151,7 +1151,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnUpdate_31()
 	{
-		if(CheckDebugBreak("5883bb01-84dc-4774-a3e5-4fc5743c19c0", "Global_Update", (ContinueExecution)Relay_OnUpdate_31))
+		if(CheckDebugBreak("5883bb01-84dc-4774-a3e5-4fc5743c19c0", "Global_Update", Relay_OnUpdate_31))
 		{
 			return;
 		}
@@ -1166,7 +1166,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnLateUpdate_31()
 	{
-		if(CheckDebugBreak("5883bb01-84dc-4774-a3e5-4fc5743c19c0", "Global_Update", (ContinueExecution)Relay_OnLateUpdate_31))
+		if(CheckDebugBreak("5883bb01-84dc-4774-a3e5-4fc5743c19c0", "Global_Update", Relay_OnLateUpdate_31))
 		{
 			return;
 		}
@@ -1177,7 +1177,7 @@ public class CustomMessagesSetter : uScriptLogic
 	/// </summary>
 	void Relay_OnFixedUpdate_31()
 	{
-		if(CheckDebugBreak("5883bb01-84dc-4774-a3e5-4fc5743c19c0", "Global_Update", (ContinueExecution)Relay_OnFixedUpdate_31))
+		if(CheckDebugBreak("5883bb01-84dc-4774-a3e5-4fc5743c19c0", "Global_Update", Relay_OnFixedUpdate_31))
 		{
 			return;
 		}
@@ -1192,7 +1192,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("dac08f05-67c2-4698-b5e5-5396e1318bd6", "Get_Preference_Key__String_", (ContinueExecution)Relay_In_32))
+			if (CheckDebugBreak("dac08f05-67c2-4698-b5e5-5396e1318bd6", "Get_Preference_Key__String_", Relay_In_32))
 			{
 				return;
 			}
@@ -1217,7 +1217,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("48ee1dfd-6029-47ce-90c3-af3ffc2396c1", "Get_Preference_Key__String_", (ContinueExecution)Relay_In_35))
+			if (CheckDebugBreak("48ee1dfd-6029-47ce-90c3-af3ffc2396c1", "Get_Preference_Key__String_", Relay_In_35))
 			{
 				return;
 			}
@@ -1249,7 +1249,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("114ee657-c294-43bf-b36f-eb81184c0cd4", "Concatenate", (ContinueExecution)Relay_In_37))
+			if (CheckDebugBreak("114ee657-c294-43bf-b36f-eb81184c0cd4", "Concatenate", Relay_In_37))
 			{
 				return;
 			}
@@ -1281,7 +1281,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("4276267f-8ebd-48c5-a837-254d9bd3d5fd", "Concatenate", (ContinueExecution)Relay_In_40))
+			if (CheckDebugBreak("4276267f-8ebd-48c5-a837-254d9bd3d5fd", "Concatenate", Relay_In_40))
 			{
 				return;
 			}
@@ -1314,7 +1314,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("37a0ee4a-9775-4a5c-9968-0afc5cee3d75", "Get_Preference_Key__String_", (ContinueExecution)Relay_In_41))
+			if (CheckDebugBreak("37a0ee4a-9775-4a5c-9968-0afc5cee3d75", "Get_Preference_Key__String_", Relay_In_41))
 			{
 				return;
 			}
@@ -1341,7 +1341,7 @@ public class CustomMessagesSetter : uScriptLogic
 		if( relayCallCount++ < MaxRelayCallCount )
 		{
 			
-			if (CheckDebugBreak("79931c21-52b3-45eb-b380-33041dabd286", "Is_In_List__String_", (ContinueExecution)Relay_TestIfInList_96))
+			if (CheckDebugBreak("79931c21-52b3-45eb-b380-33041dabd286", "Is_In_List__String_", Relay_TestIfInList_96))
 			{
 				return;
 			}
@@ -1363,7 +1363,7 @@ public class CustomMessagesSetter : uScriptLogic
 					// at the end.
 					if(logic_uScriptAct_IsInListString_List_96.Length != i + ___arr.Length )
 						{ System.Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_96, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, (System.Array)(logic_uScriptAct_IsInListString_List_96), i, ___arr.Length);
+					System.Array.Copy(___arr, 0, logic_uScriptAct_IsInListString_List_96, i, ___arr.Length);
 					i += ___arr.Length;
 				}
 				logic_uScriptAct_IsInListString_uScriptAct_IsInListString_96.TestIfInList(logic_uScriptAct_IsInListString_Target_96, ref logic_uScriptAct_IsInListString_List_96, out logic_uScriptAct_IsInListString_Index_96);
@@ -1915,7 +1915,7 @@ public class CustomMessagesSetter : uScriptLogic
 				// The node's own relay method is stored as the continuation. Update calls it on a
 				// later frame, and it then passes through this check because CurrentBreakpoint
 				// equals its guid.
-				m_ContinueExecution = new ContinueExecution(method);
+				m_ContinueExecution = method;
 				m_Breakpoint = true;
 				return true;
 			}

@@ -186,13 +186,13 @@ public partial class mainplayscript : uScriptLogic
         // Values are published before the pause so the editor shows the state as of this node, not
         // after it.
         this.UpdateEditorValues();
-        Debug.Log((object)("uScript BREAK Node:" + name + " ((Time: " + Time.time));
+        Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time);
         // Debug.Break only asks the editor to pause; it does not stop this call. The method still
         // returns, and the true result is what keeps the node from running.
         Debug.Break();
         // The step to resume with is kept for later. It is overwritten on each new break, so only
         // the latest one is held.
-        this.m_ContinueExecution = new ContinueExecution(method);
+        this.m_ContinueExecution = method;
         // The flag is set last, after the snapshot and the pause request. From here every node
         // reports a break, as per the check at the top.
         this.m_Breakpoint = true;

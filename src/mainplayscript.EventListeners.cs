@@ -43,7 +43,7 @@ public partial class mainplayscript : uScriptLogic
                  uScript_Button tmpEvent = SkipButton.GetComponent<uScript_Button>();
                         if (null == tmpEvent)
                         {
-                            tmpEvent = SkipButton.AddComponent<uScript_Button>() as uScript_Button;
+                            tmpEvent = SkipButton.AddComponent<uScript_Button>();
                         }
                         if (null != tmpEvent)
                         {
@@ -85,7 +85,7 @@ public partial class mainplayscript : uScriptLogic
                         {
                             // A uScript_InputField relay is added on demand, so the graph does not
                             // depend on the prefab already carrying one.
-                            tmpEvent = Object_InputField.AddComponent<uScript_InputField>() as uScript_InputField;
+                            tmpEvent = Object_InputField.AddComponent<uScript_InputField>();
                         }
                         if (null != tmpEvent)
                         {
@@ -120,7 +120,7 @@ public partial class mainplayscript : uScriptLogic
                  uScript_Button tmpEvent = Object_Enter.GetComponent<uScript_Button>();
                         if (null == tmpEvent)
                         {
-                            tmpEvent = Object_Enter.AddComponent<uScript_Button>() as uScript_Button;
+                            tmpEvent = Object_Enter.AddComponent<uScript_Button>();
                         }
                         if (null != tmpEvent)
                         {
@@ -179,7 +179,7 @@ public partial class mainplayscript : uScriptLogic
                 // work without manual setup.
                 if (null == tmpEvent)
                 {
-                   tmpEvent = event_UnityEngine_GameObject_Instance_18.AddComponent<uScript_Input>() as uScript_Input;
+                   tmpEvent = event_UnityEngine_GameObject_Instance_18.AddComponent<uScript_Input>();
                 }
                 if (null != tmpEvent)
                 {
@@ -198,7 +198,7 @@ public partial class mainplayscript : uScriptLogic
                 uScript_Input tmpEvent = event_UnityEngine_GameObject_Instance_33.GetComponent<uScript_Input>();
                 if (null == tmpEvent)
                 {
-                   tmpEvent = event_UnityEngine_GameObject_Instance_33.AddComponent<uScript_Input>() as uScript_Input;
+                   tmpEvent = event_UnityEngine_GameObject_Instance_33.AddComponent<uScript_Input>();
                 }
                 if (null != tmpEvent)
                 {
@@ -214,7 +214,7 @@ public partial class mainplayscript : uScriptLogic
                 uScript_Input tmpEvent = event_UnityEngine_GameObject_Instance_49.GetComponent<uScript_Input>();
                 if (null == tmpEvent)
                 {
-                   tmpEvent = event_UnityEngine_GameObject_Instance_49.AddComponent<uScript_Input>() as uScript_Input;
+                   tmpEvent = event_UnityEngine_GameObject_Instance_49.AddComponent<uScript_Input>();
                 }
                 if (null != tmpEvent)
                 {
@@ -230,7 +230,7 @@ public partial class mainplayscript : uScriptLogic
                 uScript_Input tmpEvent = event_UnityEngine_GameObject_Instance_52.GetComponent<uScript_Input>();
                 if (null == tmpEvent)
                 {
-                   tmpEvent = event_UnityEngine_GameObject_Instance_52.AddComponent<uScript_Input>() as uScript_Input;
+                   tmpEvent = event_UnityEngine_GameObject_Instance_52.AddComponent<uScript_Input>();
                 }
                 if (null != tmpEvent)
                 {
@@ -248,7 +248,7 @@ public partial class mainplayscript : uScriptLogic
                 uScript_Update tmpEvent = event_UnityEngine_GameObject_Instance_84.GetComponent<uScript_Update>();
                 if (null == tmpEvent)
                 {
-                   tmpEvent = event_UnityEngine_GameObject_Instance_84.AddComponent<uScript_Update>() as uScript_Update;
+                   tmpEvent = event_UnityEngine_GameObject_Instance_84.AddComponent<uScript_Update>();
                 }
                 if (null != tmpEvent)
                 {
@@ -269,7 +269,7 @@ public partial class mainplayscript : uScriptLogic
                 uScript_Update tmpEvent = event_UnityEngine_GameObject_Instance_186.GetComponent<uScript_Update>();
                 if (null == tmpEvent)
                 {
-                   tmpEvent = event_UnityEngine_GameObject_Instance_186.AddComponent<uScript_Update>() as uScript_Update;
+                   tmpEvent = event_UnityEngine_GameObject_Instance_186.AddComponent<uScript_Update>();
                 }
                 if (null != tmpEvent)
                 {

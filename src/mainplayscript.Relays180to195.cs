@@ -26,17 +26,17 @@ public partial class mainplayscript : uScriptLogic
             {
                 System.Array tmpLengthChecker1;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = ((System.Array)(this.local_Timings_System_StringArray));
+                tmpLengthChecker1 = this.local_Timings_System_StringArray;
                 // The log target is resized to exactly the timings length, so a shorter timings
                 // array shrinks it and leaves no stale entries from an earlier, longer copy.
-                if (((System.Array)(this.logic_uScriptAct_Log_Target_180)).Length != sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length)
+                if (this.logic_uScriptAct_Log_Target_180.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_Log_Target_180, sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_Log_Target_180, sourceCopyIndex1 + tmpLengthChecker1.Length);
                 }
                 // Copies element by element into the node's own array; later changes to the
                 // timings array do not reach what this Log node prints.
-                System.Array.Copy(tmpLengthChecker1, 0, (System.Array)(this.logic_uScriptAct_Log_Target_180), sourceCopyIndex1, ((System.Array)(tmpLengthChecker1)).Length);
-                sourceCopyIndex1 += ((System.Array)(tmpLengthChecker1)).Length;
+                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_Log_Target_180, sourceCopyIndex1, tmpLengthChecker1.Length);
+                sourceCopyIndex1 += tmpLengthChecker1.Length;
             }
             this.logic_uScriptAct_Log_uScriptAct_Log_180.In(this.logic_uScriptAct_Log_Prefix_180, this.logic_uScriptAct_Log_Target_180, this.logic_uScriptAct_Log_Postfix_180);
             return;
@@ -53,13 +53,13 @@ public partial class mainplayscript : uScriptLogic
             // Only slot 0 is written; an existing longer target keeps its other entries, which are
             // then logged too.
             int sourceCopyIndex1 = 0;
-            if (((System.Array)(this.logic_uScriptAct_Log_Target_181)).Length <= sourceCopyIndex1)
+            if (this.logic_uScriptAct_Log_Target_181.Length <= sourceCopyIndex1)
             {
                 System.Array.Resize( ref this.logic_uScriptAct_Log_Target_181, sourceCopyIndex1 + 1);
             }
             // The index is boxed as an object because the Log node takes an object array. With a
             // current index of 3, slot 0 holds the boxed int 3.
-            this.logic_uScriptAct_Log_Target_181[sourceCopyIndex1++] = (System.Object)(this.local_165_System_Int32);
+            this.logic_uScriptAct_Log_Target_181[sourceCopyIndex1++] = this.local_165_System_Int32;
             this.logic_uScriptAct_Log_uScriptAct_Log_181.In(this.logic_uScriptAct_Log_Prefix_181, this.logic_uScriptAct_Log_Target_181, this.logic_uScriptAct_Log_Postfix_181);
             return;
         }
@@ -75,21 +75,21 @@ public partial class mainplayscript : uScriptLogic
             {
                 System.Array tmpLengthChecker1;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = ((System.Array)(this.local_Timings_System_StringArray));
-                if (((System.Array)(this.logic_uScriptAct_ForEachListString_List_183)).Length != sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length)
+                tmpLengthChecker1 = this.local_Timings_System_StringArray;
+                if (this.logic_uScriptAct_ForEachListString_List_183.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + tmpLengthChecker1.Length);
                 }
-                System.Array.Copy(tmpLengthChecker1, 0, (System.Array)(this.logic_uScriptAct_ForEachListString_List_183), sourceCopyIndex1, ((System.Array)(tmpLengthChecker1)).Length);
-                sourceCopyIndex1 += ((System.Array)(tmpLengthChecker1)).Length;
+                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1, tmpLengthChecker1.Length);
+                sourceCopyIndex1 += tmpLengthChecker1.Length;
             }
             // Reset rewinds the loop over the freshly copied timings, then still yields a value
             // and index, so an iteration can fire straight away.
             this.logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_183.Reset(this.logic_uScriptAct_ForEachListString_List_183, out this.logic_uScriptAct_ForEachListString_Value_183, out this.logic_uScriptAct_ForEachListString_currentIndex_183);
             // The current entry and its index are copied into graph locals before the Iteration
             // check, so the relays below read this pass's values.
-            this.local_185_System_String = (System.String)this.logic_uScriptAct_ForEachListString_Value_183;
-            this.local_165_System_Int32 = (int)this.logic_uScriptAct_ForEachListString_currentIndex_183;
+            this.local_185_System_String = this.logic_uScriptAct_ForEachListString_Value_183;
+            this.local_165_System_Int32 = this.logic_uScriptAct_ForEachListString_currentIndex_183;
             if (this.logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_183.Iteration)
             {
                 // Order matters: the index is logged first, then the entry is converted, and
@@ -111,20 +111,20 @@ public partial class mainplayscript : uScriptLogic
             {
                 System.Array tmpLengthChecker1;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = ((System.Array)(this.local_Timings_System_StringArray));
+                tmpLengthChecker1 = this.local_Timings_System_StringArray;
                 // Same exact-length copy as in Reset; the loop always sees the current timings,
                 // and an empty timings array gives an empty list.
-                if (((System.Array)(this.logic_uScriptAct_ForEachListString_List_183)).Length != sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length)
+                if (this.logic_uScriptAct_ForEachListString_List_183.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + tmpLengthChecker1.Length);
                 }
-                System.Array.Copy(tmpLengthChecker1, 0, (System.Array)(this.logic_uScriptAct_ForEachListString_List_183), sourceCopyIndex1, ((System.Array)(tmpLengthChecker1)).Length);
-                sourceCopyIndex1 += ((System.Array)(tmpLengthChecker1)).Length;
+                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1, tmpLengthChecker1.Length);
+                sourceCopyIndex1 += tmpLengthChecker1.Length;
             }
             // Unlike Reset, In advances the loop by one entry on each call.
             this.logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_183.In(this.logic_uScriptAct_ForEachListString_List_183, out this.logic_uScriptAct_ForEachListString_Value_183, out this.logic_uScriptAct_ForEachListString_currentIndex_183);
-            this.local_185_System_String = (System.String)this.logic_uScriptAct_ForEachListString_Value_183;
-            this.local_165_System_Int32 = (int)this.logic_uScriptAct_ForEachListString_currentIndex_183;
+            this.local_185_System_String = this.logic_uScriptAct_ForEachListString_Value_183;
+            this.local_165_System_Int32 = this.logic_uScriptAct_ForEachListString_currentIndex_183;
             if (this.logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_183.Iteration)
             {
                 this.Relay_In_181();
@@ -141,11 +141,11 @@ public partial class mainplayscript : uScriptLogic
             {
                 return;
             }
-            this.logic_uScriptAct_ConvertVariable_Target_184 = (System.Object)(this.local_185_System_String);
+            this.logic_uScriptAct_ConvertVariable_Target_184 = this.local_185_System_String;
             // The string entry is converted to every supported type at once; only the float result
             // is kept below.
             this.logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_184.In(this.logic_uScriptAct_ConvertVariable_Target_184, out this.logic_uScriptAct_ConvertVariable_IntValue_184, out this.logic_uScriptAct_ConvertVariable_Int64Value_184, out this.logic_uScriptAct_ConvertVariable_FloatValue_184, out this.logic_uScriptAct_ConvertVariable_StringValue_184, out this.logic_uScriptAct_ConvertVariable_BooleanValue_184, out this.logic_uScriptAct_ConvertVariable_Vector3Value_184, this.logic_uScriptAct_ConvertVariable_FloatGroupSeparator_184);
-            this.local_164_System_Single = (float)this.logic_uScriptAct_ConvertVariable_FloatValue_184;
+            this.local_164_System_Single = this.logic_uScriptAct_ConvertVariable_FloatValue_184;
             if (this.logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_184.Out)
             {
                 // A successful conversion sets the flag to false, and while it is false each
@@ -184,11 +184,11 @@ public partial class mainplayscript : uScriptLogic
             }
             // The key name comes from a graph local, so the preference read depends on that local
             // being set beforehand.
-            this.logic_uScriptAct_GetPreferenceKeyString_KeyName_187 = (System.String)this.local_153_System_String;
+            this.logic_uScriptAct_GetPreferenceKeyString_KeyName_187 = this.local_153_System_String;
             // When the key is missing, DefaultValue is returned instead, and the chain still
             // continues through Out.
             this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_187.In(this.logic_uScriptAct_GetPreferenceKeyString_KeyName_187, this.logic_uScriptAct_GetPreferenceKeyString_DefaultValue_187, out this.logic_uScriptAct_GetPreferenceKeyString_Value_187);
-            this.local_SKtimings_System_String = (System.String)this.logic_uScriptAct_GetPreferenceKeyString_Value_187;
+            this.local_SKtimings_System_String = this.logic_uScriptAct_GetPreferenceKeyString_Value_187;
             if (this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_187.Out)
             {
                 this.Relay_In_154();
@@ -204,7 +204,7 @@ public partial class mainplayscript : uScriptLogic
             {
                 return;
             }
-            this.logic_uScriptCon_CompareBool_Bool_189 = (bool)this.local_191_System_Boolean;
+            this.logic_uScriptCon_CompareBool_Bool_189 = this.local_191_System_Boolean;
             this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_189.In(this.logic_uScriptCon_CompareBool_Bool_189);
             // The chain continues only while the flag is false; once SetBool True runs, updates
             // stop reaching CheckTime.
@@ -263,18 +263,18 @@ public partial class mainplayscript : uScriptLogic
             {
                 System.Array tmpLengthChecker1;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = ((System.Array)(this.local_Messages_System_StringArray));
+                tmpLengthChecker1 = this.local_Messages_System_StringArray;
                 // The message list is copied at its exact length, so the size counted below
                 // matches the current messages array.
-                if (((System.Array)(this.logic_uScriptAct_GetListSizeString_List_192)).Length != sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length)
+                if (this.logic_uScriptAct_GetListSizeString_List_192.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_GetListSizeString_List_192, sourceCopyIndex1 + ((System.Array)(tmpLengthChecker1)).Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_GetListSizeString_List_192, sourceCopyIndex1 + tmpLengthChecker1.Length);
                 }
-                System.Array.Copy(tmpLengthChecker1, 0, (System.Array)(this.logic_uScriptAct_GetListSizeString_List_192), sourceCopyIndex1, ((System.Array)(tmpLengthChecker1)).Length);
-                sourceCopyIndex1 += ((System.Array)(tmpLengthChecker1)).Length;
+                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_GetListSizeString_List_192, sourceCopyIndex1, tmpLengthChecker1.Length);
+                sourceCopyIndex1 += tmpLengthChecker1.Length;
             }
             this.logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_192.In(this.logic_uScriptAct_GetListSizeString_List_192, out this.logic_uScriptAct_GetListSizeString_ListSize_192);
-            this.local_194_System_Int32 = (int)this.logic_uScriptAct_GetListSizeString_ListSize_192;
+            this.local_194_System_Int32 = this.logic_uScriptAct_GetListSizeString_ListSize_192;
             if (this.logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_192.Out)
             {
                 this.Relay_In_193();
@@ -290,8 +290,8 @@ public partial class mainplayscript : uScriptLogic
             {
                 return;
             }
-            this.logic_uScriptCon_CompareInt_A_193 = (int)this.local_165_System_Int32;
-            this.logic_uScriptCon_CompareInt_B_193 = (int)this.local_194_System_Int32;
+            this.logic_uScriptCon_CompareInt_A_193 = this.local_165_System_Int32;
+            this.logic_uScriptCon_CompareInt_B_193 = this.local_194_System_Int32;
             this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_193.In(this.logic_uScriptCon_CompareInt_A_193, this.logic_uScriptCon_CompareInt_B_193);
             // Only an index less than the message count moves on to AtIndex. With five messages,
             // indices 0 to 4 go on and 5 or more stop here.
@@ -310,7 +310,7 @@ public partial class mainplayscript : uScriptLogic
             {
                 return;
             }
-            this.logic_uScriptCon_CompareString_A_195 = (System.String)this.local_94_System_String;
+            this.logic_uScriptCon_CompareString_A_195 = this.local_94_System_String;
             // B is not assigned here, so the comparison uses whatever value that field already
             // holds.
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_195.In(this.logic_uScriptCon_CompareString_A_195, this.logic_uScriptCon_CompareString_B_195);

@@ -44,7 +44,7 @@ public partial class mainplayscript : uScriptLogic
                 // Slot A holds the index text from Relay_In_28 and slot B holds the label's
                 // current text. Each pass therefore puts the new piece in front of what the label
                 // already shows.
-                logic_uScriptAct_Concatenate_A_25[index++] = (System.String)local_30_System_String;
+                logic_uScriptAct_Concatenate_A_25[index++] = local_30_System_String;
             }
 
             {
@@ -55,12 +55,12 @@ public partial class mainplayscript : uScriptLogic
                     System.Array.Resize(ref logic_uScriptAct_Concatenate_B_25, index + 1);
                 }
 
-                logic_uScriptAct_Concatenate_B_25[index++] = (System.String)property_text_Detox_ScriptEditor_Parameter_text_26_Get_Refresh();
+                logic_uScriptAct_Concatenate_B_25[index++] = property_text_Detox_ScriptEditor_Parameter_text_26_Get_Refresh();
             }
 
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_25.In(logic_uScriptAct_Concatenate_A_25, logic_uScriptAct_Concatenate_B_25, logic_uScriptAct_Concatenate_Separator_25, out logic_uScriptAct_Concatenate_Result_25);
 
-            property_text_Detox_ScriptEditor_Parameter_text_26 = (System.String)logic_uScriptAct_Concatenate_Result_25;
+            property_text_Detox_ScriptEditor_Parameter_text_26 = logic_uScriptAct_Concatenate_Result_25;
 
             property_text_Detox_ScriptEditor_Parameter_text_26_Set_Refresh();
 
@@ -383,7 +383,7 @@ public partial class mainplayscript : uScriptLogic
 
                 // Slot 0 is refilled from MovieDingDong on every call, so a reassigned object is
                 // the one that gets switched.
-                logic_uScriptAct_Toggle_Target_34[index++] = (UnityEngine.GameObject)MovieDingDong;
+                logic_uScriptAct_Toggle_Target_34[index++] = MovieDingDong;
             }
 
             logic_uScriptAct_Toggle_uScriptAct_Toggle_34.TurnOn(logic_uScriptAct_Toggle_Target_34, logic_uScriptAct_Toggle_IgnoreChildren_34, logic_uScriptAct_Toggle_checkState_34);
@@ -418,7 +418,7 @@ public partial class mainplayscript : uScriptLogic
                     System.Array.Resize(ref logic_uScriptAct_Toggle_Target_34, index + 1);
                 }
 
-                logic_uScriptAct_Toggle_Target_34[index++] = (UnityEngine.GameObject)MovieDingDong;
+                logic_uScriptAct_Toggle_Target_34[index++] = MovieDingDong;
             }
 
             logic_uScriptAct_Toggle_uScriptAct_Toggle_34.TurnOff(logic_uScriptAct_Toggle_Target_34, logic_uScriptAct_Toggle_IgnoreChildren_34, logic_uScriptAct_Toggle_checkState_34);
@@ -453,7 +453,7 @@ public partial class mainplayscript : uScriptLogic
                     System.Array.Resize(ref logic_uScriptAct_Toggle_Target_34, index + 1);
                 }
 
-                logic_uScriptAct_Toggle_Target_34[index++] = (UnityEngine.GameObject)MovieDingDong;
+                logic_uScriptAct_Toggle_Target_34[index++] = MovieDingDong;
             }
 
             logic_uScriptAct_Toggle_uScriptAct_Toggle_34.Toggle(logic_uScriptAct_Toggle_Target_34, logic_uScriptAct_Toggle_IgnoreChildren_34, logic_uScriptAct_Toggle_checkState_34);
@@ -591,7 +591,7 @@ public partial class mainplayscript : uScriptLogic
 
             // A_39 is not set here and keeps whatever value it already holds. B takes
             // local_10_System_String fresh each time.
-            logic_uScriptCon_CompareString_B_39 = (System.String)local_10_System_String;
+            logic_uScriptCon_CompareString_B_39 = local_10_System_String;
 
             logic_uScriptCon_CompareString_uScriptCon_CompareString_39.In(logic_uScriptCon_CompareString_A_39, logic_uScriptCon_CompareString_B_39);
             // Only a changed string continues to Relay_In_15; an equal one stops the chain here.
@@ -676,14 +676,14 @@ public partial class mainplayscript : uScriptLogic
                     System.Array.Resize(ref logic_uScriptAct_Concatenate_B_41, index + 1);
                 }
 
-                logic_uScriptAct_Concatenate_B_41[index++] = (System.String)local_42_System_String;
+                logic_uScriptAct_Concatenate_B_41[index++] = local_42_System_String;
             }
 
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_41.In(logic_uScriptAct_Concatenate_A_41, logic_uScriptAct_Concatenate_B_41, logic_uScriptAct_Concatenate_Separator_41, out logic_uScriptAct_Concatenate_Result_41);
 
             // The label text is replaced, not appended to. It shows only StartText joined with the
             // latest index text.
-            property_text_Detox_ScriptEditor_Parameter_text_11 = (System.String)logic_uScriptAct_Concatenate_Result_41;
+            property_text_Detox_ScriptEditor_Parameter_text_11 = logic_uScriptAct_Concatenate_Result_41;
 
             property_text_Detox_ScriptEditor_Parameter_text_11_Set_Refresh();
 
@@ -803,14 +803,14 @@ public partial class mainplayscript : uScriptLogic
 
                 // MoviePath goes after the fixed A_45 part, so the url is A_45 followed by the
                 // current list entry. With MoviePath "clip.mp4", the url ends in clip.mp4.
-                logic_uScriptAct_Concatenate_B_45[index++] = (System.String)MoviePath;
+                logic_uScriptAct_Concatenate_B_45[index++] = MoviePath;
             }
 
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_45.In(logic_uScriptAct_Concatenate_A_45, logic_uScriptAct_Concatenate_B_45, logic_uScriptAct_Concatenate_Separator_45, out logic_uScriptAct_Concatenate_Result_45);
 
             // The url is set before Relay_In_28 builds the progress text, so the url and the
             // progress label refer to the same list entry.
-            property_url_Detox_ScriptEditor_Parameter_url_21 = (System.String)logic_uScriptAct_Concatenate_Result_45;
+            property_url_Detox_ScriptEditor_Parameter_url_21 = logic_uScriptAct_Concatenate_Result_45;
 
             property_url_Detox_ScriptEditor_Parameter_url_21_Set_Refresh();
 

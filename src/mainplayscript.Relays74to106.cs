@@ -12,7 +12,7 @@ public partial class mainplayscript : uScriptLogic
 		{
 			// A true result means execution is paused at this node; the delegate lets the debugger
 			// resume here, so nothing after it may run now.
-			if ( CheckDebugBreak( "c27d9602-e692-4e98-abb8-0350cd389410", "Graph_Events", (ContinueExecution) Relay_uScriptEnable_74 ) )
+			if ( CheckDebugBreak( "c27d9602-e692-4e98-abb8-0350cd389410", "Graph_Events", Relay_uScriptEnable_74 ) )
 				return;
 			Relay_In_73();
 			return;
@@ -26,7 +26,7 @@ public partial class mainplayscript : uScriptLogic
 	private void Relay_uScriptDisable_74() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			CheckDebugBreak( "c27d9602-e692-4e98-abb8-0350cd389410", "Graph_Events", (ContinueExecution) Relay_uScriptDisable_74 );
+			CheckDebugBreak( "c27d9602-e692-4e98-abb8-0350cd389410", "Graph_Events", Relay_uScriptDisable_74 );
 		}
 		else
 		{
@@ -37,7 +37,7 @@ public partial class mainplayscript : uScriptLogic
 	private void Relay_uScriptDestroy_74() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			CheckDebugBreak( "c27d9602-e692-4e98-abb8-0350cd389410", "Graph_Events", (ContinueExecution) Relay_uScriptDestroy_74 );
+			CheckDebugBreak( "c27d9602-e692-4e98-abb8-0350cd389410", "Graph_Events", Relay_uScriptDestroy_74 );
 		}
 		else
 		{
@@ -52,7 +52,7 @@ public partial class mainplayscript : uScriptLogic
 	private void Relay_In_76() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "93c37e3f-5a94-4bd1-aee6-a9d323e2354b", "Get_Preference_Key__Int_", (ContinueExecution) Relay_In_76 ) )
+			if ( CheckDebugBreak( "93c37e3f-5a94-4bd1-aee6-a9d323e2354b", "Get_Preference_Key__Int_", Relay_In_76 ) )
 				return;
 			logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_76.In( logic_uScriptAct_GetPreferenceKeyInt_KeyName_76, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_76, out logic_uScriptAct_GetPreferenceKeyInt_Value_76 );
 			local_SeekSpeed_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_76;
@@ -76,7 +76,7 @@ public partial class mainplayscript : uScriptLogic
 	private void Relay_In_77() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3cf9a758-6f05-4a35-8b99-6748f9d64c0f", "Compare_Bool", (ContinueExecution) Relay_In_77 ) )
+			if ( CheckDebugBreak( "3cf9a758-6f05-4a35-8b99-6748f9d64c0f", "Compare_Bool", Relay_In_77 ) )
 				return;
 			logic_uScriptCon_CompareBool_Bool_77 = local_Seeking_System_Boolean;
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_77.In( logic_uScriptCon_CompareBool_Bool_77 );
@@ -108,7 +108,7 @@ Relay_In_54();
 	private void Relay_In_79() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "e570669b-c0ee-4a2f-8619-22822c93d18e", "Get_Preference_Key__String_", (ContinueExecution) Relay_In_79 ) )
+			if ( CheckDebugBreak( "e570669b-c0ee-4a2f-8619-22822c93d18e", "Get_Preference_Key__String_", Relay_In_79 ) )
 				return;
 			logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_79.In( logic_uScriptAct_GetPreferenceKeyString_KeyName_79, logic_uScriptAct_GetPreferenceKeyString_DefaultValue_79, out logic_uScriptAct_GetPreferenceKeyString_Value_79 );
 			local_80_System_String = logic_uScriptAct_GetPreferenceKeyString_Value_79;
@@ -132,7 +132,7 @@ Relay_In_54();
 	private void Relay_In_81() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "15dcb583-dd8e-4c01-bed9-3d14ba54315a", "Compare_String", (ContinueExecution) Relay_In_81 ) )
+			if ( CheckDebugBreak( "15dcb583-dd8e-4c01-bed9-3d14ba54315a", "Compare_String", Relay_In_81 ) )
 				return;
 			logic_uScriptCon_CompareString_A_81 = local_80_System_String;
 			logic_uScriptCon_CompareString_uScriptCon_CompareString_81.In( logic_uScriptCon_CompareString_A_81, logic_uScriptCon_CompareString_B_81 );
@@ -158,7 +158,7 @@ Relay_False_82();
 	private void Relay_True_82() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "4369d6fa-4256-4881-8ddc-8d679b056611", "Set_Bool", (ContinueExecution) Relay_True_82 ) )
+			if ( CheckDebugBreak( "4369d6fa-4256-4881-8ddc-8d679b056611", "Set_Bool", Relay_True_82 ) )
 				return;
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_82.True( out logic_uScriptAct_SetBool_Target_82 );
 			local_Seeking_System_Boolean = logic_uScriptAct_SetBool_Target_82;
@@ -172,7 +172,7 @@ Relay_False_82();
 	private void Relay_False_82() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "4369d6fa-4256-4881-8ddc-8d679b056611", "Set_Bool", (ContinueExecution) Relay_False_82 ) )
+			if ( CheckDebugBreak( "4369d6fa-4256-4881-8ddc-8d679b056611", "Set_Bool", Relay_False_82 ) )
 				return;
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_82.False( out logic_uScriptAct_SetBool_Target_82 );
 			local_Seeking_System_Boolean = logic_uScriptAct_SetBool_Target_82;
@@ -190,7 +190,7 @@ Relay_False_82();
 	private void Relay_uScriptEnable_83() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "5040dbdf-ab6d-4adc-88b8-0399b7b674fa", "Graph_Events", (ContinueExecution) Relay_uScriptEnable_83 ) )
+			if ( CheckDebugBreak( "5040dbdf-ab6d-4adc-88b8-0399b7b674fa", "Graph_Events", Relay_uScriptEnable_83 ) )
 				return;
 			Relay_In_76();
 			return;
@@ -201,7 +201,7 @@ Relay_False_82();
 	private void Relay_uScriptDisable_83() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			CheckDebugBreak( "5040dbdf-ab6d-4adc-88b8-0399b7b674fa", "Graph_Events", (ContinueExecution) Relay_uScriptDisable_83 );
+			CheckDebugBreak( "5040dbdf-ab6d-4adc-88b8-0399b7b674fa", "Graph_Events", Relay_uScriptDisable_83 );
 		}
 		else
 		{
@@ -212,7 +212,7 @@ Relay_False_82();
 	private void Relay_uScriptDestroy_83() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			CheckDebugBreak( "5040dbdf-ab6d-4adc-88b8-0399b7b674fa", "Graph_Events", (ContinueExecution) Relay_uScriptDestroy_83 );
+			CheckDebugBreak( "5040dbdf-ab6d-4adc-88b8-0399b7b674fa", "Graph_Events", Relay_uScriptDestroy_83 );
 		}
 		else
 		{
@@ -225,18 +225,18 @@ Relay_False_82();
 	/// entries. Relay_In_65 always runs before Relay_In_109.
 	/// </summary>
 	private void Relay_OnUpdate_84() {
-		if ( CheckDebugBreak( "e4f7f24d-1864-4490-b07f-0ce698e5e0bd", "Global_Update", (ContinueExecution) Relay_OnUpdate_84 ) )
+		if ( CheckDebugBreak( "e4f7f24d-1864-4490-b07f-0ce698e5e0bd", "Global_Update", Relay_OnUpdate_84 ) )
 			return;
 		Relay_In_65();
 		Relay_In_109();
 	}
 
 	private void Relay_OnLateUpdate_84() {
-		CheckDebugBreak( "e4f7f24d-1864-4490-b07f-0ce698e5e0bd", "Global_Update", (ContinueExecution) Relay_OnLateUpdate_84 );
+		CheckDebugBreak( "e4f7f24d-1864-4490-b07f-0ce698e5e0bd", "Global_Update", Relay_OnLateUpdate_84 );
 	}
 
 	private void Relay_OnFixedUpdate_84() {
-		CheckDebugBreak( "e4f7f24d-1864-4490-b07f-0ce698e5e0bd", "Global_Update", (ContinueExecution) Relay_OnFixedUpdate_84 );
+		CheckDebugBreak( "e4f7f24d-1864-4490-b07f-0ce698e5e0bd", "Global_Update", Relay_OnFixedUpdate_84 );
 	}
 
 	/// <summary>
@@ -246,7 +246,7 @@ Relay_False_82();
 	private void Relay_In_85() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "da2f9016-5226-4302-89a6-0f53845d4fe8", "Convert_String_to_List", (ContinueExecution) Relay_In_85 ) )
+			if ( CheckDebugBreak( "da2f9016-5226-4302-89a6-0f53845d4fe8", "Convert_String_to_List", Relay_In_85 ) )
 				return;
 			logic_uScriptAct_ConvertStringToList_Target_85 = local_100_System_String;
 			logic_uScriptAct_ConvertStringToList_uScriptAct_ConvertStringToList_85.In( logic_uScriptAct_ConvertStringToList_Target_85, ref logic_uScriptAct_ConvertStringToList_preserveLength_85, ref logic_uScriptAct_ConvertStringToList_paddingValue_85, out logic_uScriptAct_ConvertStringToList_stringCount_85, out logic_uScriptAct_ConvertStringToList_intCount_85, out logic_uScriptAct_ConvertStringToList_floatCount_85, out logic_uScriptAct_ConvertStringToList_theString_85, out logic_uScriptAct_ConvertStringToList_theIntList_85, out logic_uScriptAct_ConvertStringToList_theFloatList_85 );
@@ -271,7 +271,7 @@ Relay_False_82();
 	private void Relay_First_86() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", (ContinueExecution) Relay_First_86 ) )
+			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", Relay_First_86 ) )
 				return;
 			{
 				// The node's list is resized only when its length differs from the source array,
@@ -281,12 +281,12 @@ Relay_False_82();
 				// dropped.
 				System.Array objectCastArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray as System.Array;
+				objectCastArray = local_95_System_StringArray;
 				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
 				{
 				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
+				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
 				offset += objectCastArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.First( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
@@ -307,17 +307,17 @@ Relay_False_82();
 	private void Relay_Last_86() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", (ContinueExecution) Relay_Last_86 ) )
+			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", Relay_Last_86 ) )
 				return;
 			{
 				System.Array objectCastArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray as System.Array;
+				objectCastArray = local_95_System_StringArray;
 				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
 				{
 				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
+				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
 				offset += objectCastArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.Last( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
@@ -342,17 +342,17 @@ Relay_False_82();
 	private void Relay_Random_86() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", (ContinueExecution) Relay_Random_86 ) )
+			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", Relay_Random_86 ) )
 				return;
 			{
 				System.Array objectCastArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray as System.Array;
+				objectCastArray = local_95_System_StringArray;
 				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
 				{
 				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
+				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
 				offset += objectCastArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.Random( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
@@ -373,17 +373,17 @@ Relay_False_82();
 	private void Relay_AtIndex_86() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", (ContinueExecution) Relay_AtIndex_86 ) )
+			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", Relay_AtIndex_86 ) )
 				return;
 			{
 				System.Array objectCastArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray as System.Array;
+				objectCastArray = local_95_System_StringArray;
 				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
 				{
 				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
+				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
 				offset += objectCastArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.AtIndex( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
@@ -408,7 +408,7 @@ Relay_False_82();
 	private void Relay_In_89() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "4c6cd7a9-0b3f-425e-b558-81f1431142a5", "Concatenate", (ContinueExecution) Relay_In_89 ) )
+			if ( CheckDebugBreak( "4c6cd7a9-0b3f-425e-b558-81f1431142a5", "Concatenate", Relay_In_89 ) )
 				return;
 			int offsetB = 0;
 			if(logic_uScriptAct_Concatenate_B_89.Length <= offsetB + (0))
@@ -440,7 +440,7 @@ Relay_False_82();
 	private void Relay_In_91() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "666bf7b1-a326-4b8f-b133-9b6bcb72e911", "Concatenate", (ContinueExecution) Relay_In_91 ) )
+			if ( CheckDebugBreak( "666bf7b1-a326-4b8f-b133-9b6bcb72e911", "Concatenate", Relay_In_91 ) )
 				return;
 			int offsetA = 0;
 			if(logic_uScriptAct_Concatenate_A_91.Length <= offsetA + (0))
@@ -481,7 +481,7 @@ Relay_False_82();
 	private void Relay_In_92() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "407e3535-405c-4040-a901-696721d6b828", "Get_Preference_Key__String_", (ContinueExecution) Relay_In_92 ) )
+			if ( CheckDebugBreak( "407e3535-405c-4040-a901-696721d6b828", "Get_Preference_Key__String_", Relay_In_92 ) )
 				return;
 			logic_uScriptAct_GetPreferenceKeyString_KeyName_92 = local_KeyNameSS_System_String;
 			logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_92.In( logic_uScriptAct_GetPreferenceKeyString_KeyName_92, logic_uScriptAct_GetPreferenceKeyString_DefaultValue_92, out logic_uScriptAct_GetPreferenceKeyString_Value_92 );
@@ -507,7 +507,7 @@ Relay_False_82();
 	private void Relay_In_96() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "e9a43aef-01e5-4776-a9d0-fb2b6a66c139", "Delay", (ContinueExecution) Relay_In_96 ) )
+			if ( CheckDebugBreak( "e9a43aef-01e5-4776-a9d0-fb2b6a66c139", "Delay", Relay_In_96 ) )
 				return;
 			logic_uScriptAct_Delay_Duration_96 = local_98_System_Single;
 			logic_uScriptAct_Delay_uScriptAct_Delay_96.In( logic_uScriptAct_Delay_Duration_96, logic_uScriptAct_Delay_SingleFrame_96 );
@@ -537,7 +537,7 @@ Relay_In_96();
 	private void Relay_Stop_96() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "e9a43aef-01e5-4776-a9d0-fb2b6a66c139", "Delay", (ContinueExecution) Relay_Stop_96 ) )
+			if ( CheckDebugBreak( "e9a43aef-01e5-4776-a9d0-fb2b6a66c139", "Delay", Relay_Stop_96 ) )
 				return;
 			logic_uScriptAct_Delay_Duration_96 = local_98_System_Single;
 			logic_uScriptAct_Delay_uScriptAct_Delay_96.Stop( logic_uScriptAct_Delay_Duration_96, logic_uScriptAct_Delay_SingleFrame_96 );
@@ -588,7 +588,7 @@ Relay_In_96();
 	private void Relay_In_97() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "1bb26471-8798-4c14-b0f7-f77e40ba5ea2", "Set_Random_Float", (ContinueExecution) Relay_In_97 ) )
+			if ( CheckDebugBreak( "1bb26471-8798-4c14-b0f7-f77e40ba5ea2", "Set_Random_Float", Relay_In_97 ) )
 				return;
 			logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_97.In( logic_uScriptAct_SetRandomFloat_Min_97, logic_uScriptAct_SetRandomFloat_Max_97, out logic_uScriptAct_SetRandomFloat_TargetFloat_97 );
 			local_98_System_Single = logic_uScriptAct_SetRandomFloat_TargetFloat_97;
@@ -612,7 +612,7 @@ Relay_In_96();
 	private void Relay_In_99() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3ffadb87-a24a-47f6-99ad-95867e50b123", "Replace_Characters", (ContinueExecution) Relay_In_99 ) )
+			if ( CheckDebugBreak( "3ffadb87-a24a-47f6-99ad-95867e50b123", "Replace_Characters", Relay_In_99 ) )
 				return;
 			logic_uScriptAct_ReplaceCharacters_Target_99 = local_93_System_String;
 			logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_99.In( logic_uScriptAct_ReplaceCharacters_Target_99, logic_uScriptAct_ReplaceCharacters_OldChars_99, logic_uScriptAct_ReplaceCharacters_NewChars_99, out logic_uScriptAct_ReplaceCharacters_Result_99 );
@@ -636,7 +636,7 @@ Relay_In_96();
 	private void Relay_In_101() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "920e2a7d-81be-44a5-bdc1-30645ccf3c0b", "Set_String", (ContinueExecution) Relay_In_101 ) )
+			if ( CheckDebugBreak( "920e2a7d-81be-44a5-bdc1-30645ccf3c0b", "Set_String", Relay_In_101 ) )
 				return;
 			logic_uScriptAct_SetString_Value_101 = local_94_System_String;
 			logic_uScriptAct_SetString_uScriptAct_SetString_101.In( logic_uScriptAct_SetString_Value_101, logic_uScriptAct_SetString_ToUpperCase_101, logic_uScriptAct_SetString_ToLowerCase_101, logic_uScriptAct_SetString_TrimWhitespace_101, out logic_uScriptAct_SetString_Target_101 );
@@ -656,7 +656,7 @@ Relay_In_96();
 	private void Relay_In_103() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "0b821169-107f-4d9f-8874-5160056f6f84", "Compare_String", (ContinueExecution) Relay_In_103 ) )
+			if ( CheckDebugBreak( "0b821169-107f-4d9f-8874-5160056f6f84", "Compare_String", Relay_In_103 ) )
 				return;
 			logic_uScriptCon_CompareString_A_103 = local_94_System_String;
 			logic_uScriptCon_CompareString_B_103 = local_last_System_String;
@@ -686,7 +686,7 @@ Relay_In_89();
 	private void Relay_In_104() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "7b8e7c05-93e1-4f6c-8991-2088545fcdc2", "Compare_Bool", (ContinueExecution) Relay_In_104 ) )
+			if ( CheckDebugBreak( "7b8e7c05-93e1-4f6c-8991-2088545fcdc2", "Compare_Bool", Relay_In_104 ) )
 				return;
 			logic_uScriptCon_CompareBool_Bool_104 = NiggePower______T_YF_N_N_SKYP_;
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_104.In( logic_uScriptCon_CompareBool_Bool_104 );
@@ -711,7 +711,7 @@ Relay_In_68();
 	private void Relay_In_106() {
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "0df25706-eca0-4f73-aeea-8ca71db4ee58", "Compare_Bool", (ContinueExecution) Relay_In_106 ) )
+			if ( CheckDebugBreak( "0df25706-eca0-4f73-aeea-8ca71db4ee58", "Compare_Bool", Relay_In_106 ) )
 				return;
 			logic_uScriptCon_CompareBool_Bool_106 = RandomPlaylist_;
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_106.In( logic_uScriptCon_CompareBool_Bool_106 );

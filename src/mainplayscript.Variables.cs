@@ -154,7 +154,7 @@ public partial class mainplayscript : uScriptLogic
    /// <summary>
    /// Fixed wait of 3 seconds.
    /// </summary>
-   private System.Single logic_uScriptAct_Delay_Duration_38 = (float)3;
+   private System.Single logic_uScriptAct_Delay_Duration_38 = 3;
    private bool logic_uScriptAct_Delay_Immediate_38 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_38 = true;
    private bool logic_uScriptAct_Delay_Stopped_38 = true;
@@ -189,33 +189,33 @@ public partial class mainplayscript : uScriptLogic
    private bool logic_uScriptAct_Concatenate_Out_45 = true;
    private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_46 = new uScriptAct_PrintText( );
    private System.String logic_uScriptAct_PrintText_Text_46 = "";
-   private System.Int32 logic_uScriptAct_PrintText_FontSize_46 = (int)16;
+   private System.Int32 logic_uScriptAct_PrintText_FontSize_46 = 16;
    /// <summary>
    /// Font colour as red, green, blue, alpha in the 0 to 1 range: (1, 0, 0, 1) is opaque red. Nodes
    /// 47 and 48 use the same colour.
    /// </summary>
-   private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_46 = new UnityEngine.Color( (float)1, (float)0, (float)0, (float)1 );
+   private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_46 = new UnityEngine.Color( 1, 0, 0, 1 );
    /// <summary>
    /// Distance in pixels between the printed text and the screen edge.
    /// </summary>
-   private System.Int32 logic_uScriptAct_PrintText_EdgePadding_46 = (int)8;
+   private System.Int32 logic_uScriptAct_PrintText_EdgePadding_46 = 8;
    private bool logic_uScriptAct_PrintText_Out_46 = true;
    private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_47 = new uScriptAct_PrintText( );
    private System.String logic_uScriptAct_PrintText_Text_47 = "";
-   private System.Int32 logic_uScriptAct_PrintText_FontSize_47 = (int)16;
-   private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_47 = new UnityEngine.Color( (float)1, (float)0, (float)0, (float)1 );
+   private System.Int32 logic_uScriptAct_PrintText_FontSize_47 = 16;
+   private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_47 = new UnityEngine.Color( 1, 0, 0, 1 );
    /// <summary>
    /// Node 47 is anchored top centre and node 48 top right, so their texts do not overlap.
    /// </summary>
    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_47 = UnityEngine.TextAnchor.UpperCenter;
-   private System.Int32 logic_uScriptAct_PrintText_EdgePadding_47 = (int)8;
+   private System.Int32 logic_uScriptAct_PrintText_EdgePadding_47 = 8;
    private bool logic_uScriptAct_PrintText_Out_47 = true;
    private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_48 = new uScriptAct_PrintText( );
    private System.String logic_uScriptAct_PrintText_Text_48 = "";
-   private System.Int32 logic_uScriptAct_PrintText_FontSize_48 = (int)16;
-   private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_48 = new UnityEngine.Color( (float)1, (float)0, (float)0, (float)1 );
+   private System.Int32 logic_uScriptAct_PrintText_FontSize_48 = 16;
+   private UnityEngine.Color logic_uScriptAct_PrintText_FontColor_48 = new UnityEngine.Color( 1, 0, 0, 1 );
    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_48 = UnityEngine.TextAnchor.UpperRight;
-   private System.Int32 logic_uScriptAct_PrintText_EdgePadding_48 = (int)8;
+   private System.Int32 logic_uScriptAct_PrintText_EdgePadding_48 = 8;
    private bool logic_uScriptAct_PrintText_Out_48 = true;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_50 = new uScriptAct_OnInputEventFilter( );
    /// <summary>
@@ -267,10 +267,10 @@ public partial class mainplayscript : uScriptLogic
    /// Both timed gates start open, so the first seek press passes at once and later presses inside
    /// the gate time are dropped as too soon.
    /// </summary>
-   private bool logic_uScriptCon_TimedGate_StartOpen_62 = (bool)true;
+   private bool logic_uScriptCon_TimedGate_StartOpen_62 = true;
    private bool logic_uScriptCon_TimedGate_TooSoon_62 = true;
    private uScriptCon_TimedGate logic_uScriptCon_TimedGate_uScriptCon_TimedGate_64 = new uScriptCon_TimedGate( );
-   private bool logic_uScriptCon_TimedGate_StartOpen_64 = (bool)true;
+   private bool logic_uScriptCon_TimedGate_StartOpen_64 = true;
    private bool logic_uScriptCon_TimedGate_TooSoon_64 = true;
    private uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_65 = new uScriptAct_GetPreferenceKeyString( );
    /// <summary>
@@ -311,7 +311,7 @@ public partial class mainplayscript : uScriptLogic
    /// Seek step used when "seekspeed" has never been saved: 125, in the units the seek step is
    /// added in.
    /// </summary>
-   private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_76 = (int)125;
+   private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_76 = 125;
    private bool logic_uScriptAct_GetPreferenceKeyInt_Out_76 = true;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_77 = new uScriptCon_CompareBool( );
    private bool logic_uScriptCon_CompareBool_True_77 = true;
@@ -334,7 +334,7 @@ public partial class mainplayscript : uScriptLogic
    /// <summary>
    /// SetTrue is the value written.
    /// </summary>
-   private bool logic_uScriptAct_SetBool_SetTrue_82 = (bool)true;
+   private bool logic_uScriptAct_SetBool_SetTrue_82 = true;
    private bool logic_uScriptAct_SetBool_SetFalse_82 = true;
    private uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_83 = new uScript_GraphEvents( );
    private uScriptAct_ConvertStringToList logic_uScriptAct_ConvertStringToList_uScriptAct_ConvertStringToList_85 = new uScriptAct_ConvertStringToList( );
@@ -343,7 +343,7 @@ public partial class mainplayscript : uScriptLogic
    /// preserveLength keeps empty entries when splitting, so "a,,b" gives three items and list
    /// positions stay in line with the source text.
    /// </summary>
-   private bool logic_uScriptAct_ConvertStringToList_preserveLength_85 = (bool)true;
+   private bool logic_uScriptAct_ConvertStringToList_preserveLength_85 = true;
    private bool logic_uScriptAct_ConvertStringToList_Out_85 = true;
    private uScriptAct_AccessListString logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86 = new uScriptAct_AccessListString( );
    private System.String[] logic_uScriptAct_AccessListString_StringList_86 = new System.String[] {};
@@ -370,15 +370,15 @@ public partial class mainplayscript : uScriptLogic
    /// <summary>
    /// Immediate is true, so the delay starts as soon as this node runs.
    /// </summary>
-   private bool logic_uScriptAct_Delay_Immediate_96 = (bool)true;
+   private bool logic_uScriptAct_Delay_Immediate_96 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_96 = true;
    private bool logic_uScriptAct_Delay_Stopped_96 = true;
    private uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_97 = new uScriptAct_SetRandomFloat( );
    /// <summary>
    /// Random wait between 5 and 15 seconds, used as a pause before a message.
    /// </summary>
-   private System.Single logic_uScriptAct_SetRandomFloat_Min_97 = (float)5;
-   private System.Single logic_uScriptAct_SetRandomFloat_Max_97 = (float)15;
+   private System.Single logic_uScriptAct_SetRandomFloat_Min_97 = 5;
+   private System.Single logic_uScriptAct_SetRandomFloat_Max_97 = 15;
    private bool logic_uScriptAct_SetRandomFloat_Out_97 = true;
    private uScriptAct_ReplaceCharacters logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_99 = new uScriptAct_ReplaceCharacters( );
    private System.String logic_uScriptAct_ReplaceCharacters_Target_99 = "";
@@ -430,7 +430,7 @@ public partial class mainplayscript : uScriptLogic
    /// Elapsed time is compared with 80 here, 15 at node 116 and 140 at node 122; keep the three in
    /// rising order if you change them.
    /// </summary>
-   private System.Single logic_uScriptCon_CompareFloat_B_114 = (float)80;
+   private System.Single logic_uScriptCon_CompareFloat_B_114 = 80;
    private bool logic_uScriptCon_CompareFloat_GreaterThan_114 = true;
    private bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_114 = true;
    private bool logic_uScriptCon_CompareFloat_EqualTo_114 = true;
@@ -438,7 +438,7 @@ public partial class mainplayscript : uScriptLogic
    private bool logic_uScriptCon_CompareFloat_LessThanOrEqualTo_114 = true;
    private bool logic_uScriptCon_CompareFloat_LessThan_114 = true;
    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_116 = new uScriptCon_CompareFloat( );
-   private System.Single logic_uScriptCon_CompareFloat_B_116 = (float)15;
+   private System.Single logic_uScriptCon_CompareFloat_B_116 = 15;
    private bool logic_uScriptCon_CompareFloat_GreaterThan_116 = true;
    private bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_116 = true;
    private bool logic_uScriptCon_CompareFloat_EqualTo_116 = true;
@@ -459,7 +459,7 @@ public partial class mainplayscript : uScriptLogic
    private System.String logic_uScriptAct_SetString_Value_121 = "ChatIntro";
    private bool logic_uScriptAct_SetString_Out_121 = true;
    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_122 = new uScriptCon_CompareFloat( );
-   private System.Single logic_uScriptCon_CompareFloat_B_122 = (float)140;
+   private System.Single logic_uScriptCon_CompareFloat_B_122 = 140;
    private bool logic_uScriptCon_CompareFloat_GreaterThan_122 = true;
    private bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_122 = true;
    private bool logic_uScriptCon_CompareFloat_EqualTo_122 = true;
@@ -579,11 +579,11 @@ public partial class mainplayscript : uScriptLogic
    /// <summary>
    /// preserveLength keeps empty entries so message and timing positions stay aligned.
    /// </summary>
-   private bool logic_uScriptAct_ConvertStringToList_preserveLength_158 = (bool)true;
+   private bool logic_uScriptAct_ConvertStringToList_preserveLength_158 = true;
    private bool logic_uScriptAct_ConvertStringToList_Out_158 = true;
    private uScriptAct_ConvertStringToList logic_uScriptAct_ConvertStringToList_uScriptAct_ConvertStringToList_159 = new uScriptAct_ConvertStringToList( );
    private System.String logic_uScriptAct_ConvertStringToList_Target_159 = "";
-   private bool logic_uScriptAct_ConvertStringToList_preserveLength_159 = (bool)true;
+   private bool logic_uScriptAct_ConvertStringToList_preserveLength_159 = true;
    private bool logic_uScriptAct_ConvertStringToList_Out_159 = true;
    /// <summary>
    /// Compares the elapsed time with the next scripted time to decide whether its message is due.
@@ -679,7 +679,7 @@ public partial class mainplayscript : uScriptLogic
    private bool logic_uScriptCon_CompareBool_False_189 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_190 = new uScriptAct_SetBool( );
    private bool logic_uScriptAct_SetBool_Out_190 = true;
-   private bool logic_uScriptAct_SetBool_SetTrue_190 = (bool)true;
+   private bool logic_uScriptAct_SetBool_SetTrue_190 = true;
    private bool logic_uScriptAct_SetBool_SetFalse_190 = true;
    /// <summary>
    /// The size of a list is read and compared with an integer at node 193, so an index past the end
