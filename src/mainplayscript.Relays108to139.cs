@@ -11,9 +11,6 @@ public partial class mainplayscript : uScriptLogic
    /// </summary>
    void Relay_First_108 ()
    {
-      // The while(true) only gives the body a single pass that can exit through either return or
-      // break. It never loops, because every path ends in return or break.
-      while (true) {
       // relayCallCount is shared by every relay and counts up on each entry. Once it reaches
       // MaxRelayCallCount, this node does nothing but log a warning. That stops a cycle in the
       // graph, such as 122 -> 114 -> 116, from recursing until the stack runs out.
@@ -48,7 +45,7 @@ public partial class mainplayscript : uScriptLogic
          // Value.
          this.MoviePath = this.logic_uScriptAct_AccessListString_Value_108;
          // The chain continues to Relay_In_45 only when the node raises Out. If Out stays false,
-         // the method falls through to the break and the chain ends here.
+         // the method falls through and the chain ends here.
          if (logic_uScriptAct_AccessListString_uScriptAct_AccessListString_108.Out)
          {
             Relay_In_45();
@@ -59,8 +56,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Access List (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -69,7 +64,6 @@ return;
    /// </summary>
    void Relay_Last_108 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("715b6cc6-fa18-4317-ae48-9356cc80f402", "Access_List__String_", new ContinueExecution(Relay_Last_108))) { return; }
@@ -97,8 +91,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Access List (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -107,7 +99,6 @@ return;
    /// </summary>
    void Relay_Random_108 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("715b6cc6-fa18-4317-ae48-9356cc80f402", "Access_List__String_", new ContinueExecution(Relay_Random_108))) { return; }
@@ -135,8 +126,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Access List (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -145,7 +134,6 @@ return;
    /// </summary>
    void Relay_AtIndex_108 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("715b6cc6-fa18-4317-ae48-9356cc80f402", "Access_List__String_", new ContinueExecution(Relay_AtIndex_108))) { return; }
@@ -173,8 +161,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Access List (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -183,7 +169,6 @@ return;
    /// </summary>
    void Relay_In_109 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("d2f7b2ff-3fb0-4063-a4ae-32ff82dcf96d", "Get_Preference_Key__Bool_", new ContinueExecution(Relay_In_109))) { return; }
@@ -196,8 +181,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Get Preference Key (Bool).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -206,7 +189,6 @@ return;
    /// </summary>
    void Relay_In_111 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("27467702-b60f-4a06-a108-7b9727723f9f", "Replace_Characters", new ContinueExecution(Relay_In_111))) { return; }
@@ -226,8 +208,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Replace Characters.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -236,7 +216,6 @@ return;
    /// </summary>
    void Relay_StartTimer_113 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("e136e9f4-3af4-4e67-bb66-dc833d0776ff", "Stopwatch", new ContinueExecution(Relay_StartTimer_113))) { return; }
@@ -255,8 +234,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Stopwatch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -264,7 +241,6 @@ return;
    /// </summary>
    void Relay_Stop_113 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("e136e9f4-3af4-4e67-bb66-dc833d0776ff", "Stopwatch", new ContinueExecution(Relay_Stop_113))) { return; }
@@ -281,8 +257,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Stopwatch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -291,7 +265,6 @@ return;
    /// </summary>
    void Relay_ResetTimer_113 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("e136e9f4-3af4-4e67-bb66-dc833d0776ff", "Stopwatch", new ContinueExecution(Relay_ResetTimer_113))) { return; }
@@ -308,8 +281,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Stopwatch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -318,7 +289,6 @@ return;
    /// </summary>
    void Relay_CheckTime_113 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("e136e9f4-3af4-4e67-bb66-dc833d0776ff", "Stopwatch", new ContinueExecution(Relay_CheckTime_113))) { return; }
@@ -335,8 +305,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Stopwatch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -346,7 +314,6 @@ return;
    /// </summary>
    void Relay_In_114 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("a90d3834-18b4-4b80-b12e-059af93ef65f", "Compare_Float", new ContinueExecution(Relay_In_114))) { return; }
@@ -364,7 +331,7 @@ return;
             Relay_In_119();
          }
          
-         // Only the LessThan path returns here. The True path instead falls through to the break,
+         // Only the LessThan path returns here. The True path instead falls through to the end,
          // and the result is the same.
          if (logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_114_False)
          {
@@ -376,8 +343,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -386,7 +351,6 @@ return;
    /// </summary>
    void Relay_In_116 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("27ca2a29-33cd-4a93-ad96-bdb56464b9fe", "Compare_Float", new ContinueExecution(Relay_In_116))) { return; }
@@ -410,8 +374,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -420,7 +382,6 @@ return;
    /// </summary>
    void Relay_In_119 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("65b2cc45-30a5-4d9e-98ba-8330a935c040", "Set_String", new ContinueExecution(Relay_In_119))) { return; }
@@ -439,8 +400,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -448,7 +407,6 @@ return;
    /// </summary>
    void Relay_In_120 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("987cfc49-be03-4998-a6ab-467516f80eb3", "Set_String", new ContinueExecution(Relay_In_120))) { return; }
@@ -465,8 +423,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -474,7 +430,6 @@ return;
    /// </summary>
    void Relay_In_121 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("7e278723-f334-46db-b751-852830b9d4f2", "Set_String", new ContinueExecution(Relay_In_121))) { return; }
@@ -491,8 +446,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -502,7 +455,6 @@ return;
    /// </summary>
    void Relay_In_122 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("d2db2c13-d2d9-45a3-8eea-0cfa3764e27a", "Compare_Float", new ContinueExecution(Relay_In_122))) { return; }
@@ -526,8 +478,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -535,7 +485,6 @@ return;
    /// </summary>
    void Relay_In_123 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("3308fb31-29dd-4961-b98a-ef5670903d2b", "Set_String", new ContinueExecution(Relay_In_123))) { return; }
@@ -552,8 +501,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -563,7 +510,6 @@ return;
    /// </summary>
    void Relay_In_125 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("f6505c86-9d59-48e2-961d-4c0f058e6f4a", "Replace_Characters", new ContinueExecution(Relay_In_125))) { return; }
@@ -584,8 +530,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Replace Characters.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -593,7 +537,6 @@ return;
    /// </summary>
    void Relay_In_127 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("c3576602-f576-49a8-8eb6-c0d23f44bd7c", "Pass", new ContinueExecution(Relay_In_127))) { return; }
@@ -609,8 +552,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Pass.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -619,7 +560,6 @@ return;
    /// </summary>
    void Relay_In_129 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("c29c2a77-03ca-4c5e-a4f9-71c5256cb300", "Concatenate", new ContinueExecution(Relay_In_129))) { return; }
@@ -646,8 +586,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Concatenate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -656,7 +594,6 @@ return;
    /// </summary>
    void Relay_In_131 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("07789143-d8ce-47e3-ac42-78409188532a", "Concatenate", new ContinueExecution(Relay_In_131))) { return; }
@@ -673,8 +610,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Concatenate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -683,7 +618,6 @@ return;
    /// </summary>
    void Relay_In_133 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("24b1d328-6982-43a9-988e-d8568731b218", "Get_Preference_Key__String_", new ContinueExecution(Relay_In_133))) { return; }
@@ -704,8 +638,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Get Preference Key (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -714,7 +646,6 @@ return;
    /// </summary>
    void Relay_In_134 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("0d9ab4f1-aa25-4292-b04d-04698fd03f22", "Compare_String", new ContinueExecution(Relay_In_134))) { return; }
@@ -740,8 +671,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Compare String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -750,7 +679,6 @@ return;
    /// </summary>
    void Relay_In_135 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("3db4a5fb-3149-47d8-b9cc-873c60c27d1f", "Compare_String", new ContinueExecution(Relay_In_135))) { return; }
@@ -767,8 +695,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Compare String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -777,7 +703,6 @@ return;
    /// </summary>
    void Relay_In_137 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("883e39dd-f1f3-4fc4-b23e-2d3c41847265", "Compare_String", new ContinueExecution(Relay_In_137))) { return; }
@@ -797,8 +722,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Compare String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -807,7 +730,6 @@ return;
    /// </summary>
    void Relay_In_138 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("2f55ffef-d194-47aa-98eb-678e61f1f1d3", "Get_Preference_Key__String_", new ContinueExecution(Relay_In_138))) { return; }
@@ -825,8 +747,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Get Preference Key (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
    /// <summary>
@@ -835,7 +755,6 @@ return;
    /// </summary>
    void Relay_In_139 ()
    {
-      while (true) {
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("bb47a997-d4ec-4f8f-8e35-89a14672fd45", "Concatenate", new ContinueExecution(Relay_In_139))) { return; }
@@ -859,8 +778,6 @@ return;
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript mainplayscript.uscript at Concatenate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
-      break;
-}
    }
 
 }
