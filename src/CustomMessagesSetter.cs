@@ -390,10 +390,10 @@ public class CustomMessagesSetter : uScriptLogic
 		{
 			// The field is cleared and the break flag dropped before the call. If the resumed node
 			// breaks again, it can store a new continuation without the old one overwriting it.
-			ContinueExecution todo = m_ContinueExecution;
+			ContinueExecution continueExecution = m_ContinueExecution;
 			m_ContinueExecution = null;
 			m_Breakpoint = false;
-			todo();
+			continueExecution();
 			return;
 		}
 		// This only runs on frames with nothing to resume, so listeners are not rebound in the
@@ -941,15 +941,15 @@ public class CustomMessagesSetter : uScriptLogic
 			
 			{
 				{
-					System.Array ___arr;
+					System.Array sourceArray;
 					int i = 0;
-					___arr = local_26_System_StringArray;
+					sourceArray = local_26_System_StringArray;
 					// The target array is resized to exactly the list length, which may shrink it,
 					// so the joined string never has stale trailing names.
-					if(logic_uScriptAct_ConvertListToString_Target_24.Length != i + ___arr.Length )
-						{ System.Array.Resize<System.Object>(ref logic_uScriptAct_ConvertListToString_Target_24, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, logic_uScriptAct_ConvertListToString_Target_24, i, ___arr.Length);
-					i += ___arr.Length;
+					if(logic_uScriptAct_ConvertListToString_Target_24.Length != i + sourceArray.Length )
+						{ System.Array.Resize<System.Object>(ref logic_uScriptAct_ConvertListToString_Target_24, i + sourceArray.Length); }
+					System.Array.Copy(sourceArray, 0, logic_uScriptAct_ConvertListToString_Target_24, i, sourceArray.Length);
+					i += sourceArray.Length;
 				}
 				logic_uScriptAct_ConvertListToString_uScriptAct_ConvertListToString_24.In(logic_uScriptAct_ConvertListToString_Target_24, logic_uScriptAct_ConvertListToString_Delimiter_24, logic_uScriptAct_ConvertListToString_CleanNames_24, out logic_uScriptAct_ConvertListToString_Result_24);
 				local_30_System_String = logic_uScriptAct_ConvertListToString_Result_24;
@@ -1013,15 +1013,15 @@ public class CustomMessagesSetter : uScriptLogic
 					logic_uScriptAct_ModifyListString_Target_27[i++] = String_Savekey;
 				}
 				{
-					System.Array ___arr;
+					System.Array sourceArray;
 					int i = 0;
-					___arr = local_26_System_StringArray;
+					sourceArray = local_26_System_StringArray;
 					// As in the test node, the list is resized to match local_26 so no entries
 					// from an earlier, longer run remain.
-					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + ___arr.Length )
-						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, logic_uScriptAct_ModifyListString_StringList_27, i, ___arr.Length);
-					i += ___arr.Length;
+					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + sourceArray.Length )
+						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + sourceArray.Length); }
+					System.Array.Copy(sourceArray, 0, logic_uScriptAct_ModifyListString_StringList_27, i, sourceArray.Length);
+					i += sourceArray.Length;
 				}
 				logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_27.AddToList(logic_uScriptAct_ModifyListString_Target_27, ref logic_uScriptAct_ModifyListString_StringList_27, out logic_uScriptAct_ModifyListString_ListCount_27);
 				// From here local_26 holds the list that includes the new name, and Relay_In_24
@@ -1059,13 +1059,13 @@ public class CustomMessagesSetter : uScriptLogic
 					logic_uScriptAct_ModifyListString_Target_27[i++] = String_Savekey;
 				}
 				{
-					System.Array ___arr;
+					System.Array sourceArray;
 					int i = 0;
-					___arr = local_26_System_StringArray;
-					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + ___arr.Length )
-						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, logic_uScriptAct_ModifyListString_StringList_27, i, ___arr.Length);
-					i += ___arr.Length;
+					sourceArray = local_26_System_StringArray;
+					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + sourceArray.Length )
+						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + sourceArray.Length); }
+					System.Array.Copy(sourceArray, 0, logic_uScriptAct_ModifyListString_StringList_27, i, sourceArray.Length);
+					i += sourceArray.Length;
 				}
 				logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_27.RemoveFromList(logic_uScriptAct_ModifyListString_Target_27, ref logic_uScriptAct_ModifyListString_StringList_27, out logic_uScriptAct_ModifyListString_ListCount_27);
 				local_26_System_StringArray = logic_uScriptAct_ModifyListString_StringList_27;
@@ -1101,13 +1101,13 @@ public class CustomMessagesSetter : uScriptLogic
 					logic_uScriptAct_ModifyListString_Target_27[i++] = String_Savekey;
 				}
 				{
-					System.Array ___arr;
+					System.Array sourceArray;
 					int i = 0;
-					___arr = local_26_System_StringArray;
-					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + ___arr.Length )
-						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, logic_uScriptAct_ModifyListString_StringList_27, i, ___arr.Length);
-					i += ___arr.Length;
+					sourceArray = local_26_System_StringArray;
+					if(logic_uScriptAct_ModifyListString_StringList_27.Length != i + sourceArray.Length )
+						{ System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_27, i + sourceArray.Length); }
+					System.Array.Copy(sourceArray, 0, logic_uScriptAct_ModifyListString_StringList_27, i, sourceArray.Length);
+					i += sourceArray.Length;
 				}
 				logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_27.EmptyList(logic_uScriptAct_ModifyListString_Target_27, ref logic_uScriptAct_ModifyListString_StringList_27, out logic_uScriptAct_ModifyListString_ListCount_27);
 				local_26_System_StringArray = logic_uScriptAct_ModifyListString_StringList_27;
@@ -1355,16 +1355,16 @@ public class CustomMessagesSetter : uScriptLogic
 					logic_uScriptAct_IsInListString_Target_96[i++] = String_Savekey;
 				}
 				{
-					System.Array ___arr;
+					System.Array sourceArray;
 					int i = 0;
-					___arr = local_26_System_StringArray;
+					sourceArray = local_26_System_StringArray;
 					// The working list is resized to exactly the length of local_26 before
 					// copying. Otherwise entries left over from a longer earlier list would stay
 					// at the end.
-					if(logic_uScriptAct_IsInListString_List_96.Length != i + ___arr.Length )
-						{ System.Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_96, i + ___arr.Length); }
-					System.Array.Copy(___arr, 0, logic_uScriptAct_IsInListString_List_96, i, ___arr.Length);
-					i += ___arr.Length;
+					if(logic_uScriptAct_IsInListString_List_96.Length != i + sourceArray.Length )
+						{ System.Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_96, i + sourceArray.Length); }
+					System.Array.Copy(sourceArray, 0, logic_uScriptAct_IsInListString_List_96, i, sourceArray.Length);
+					i += sourceArray.Length;
 				}
 				logic_uScriptAct_IsInListString_uScriptAct_IsInListString_96.TestIfInList(logic_uScriptAct_IsInListString_Target_96, ref logic_uScriptAct_IsInListString_List_96, out logic_uScriptAct_IsInListString_Index_96);
 				// The node takes the list by ref, so its result replaces local_26 before AddToList

@@ -25,10 +25,10 @@ public partial class mainplayscript : uScriptLogic
             // The index offset lets several sources be packed into one array one after another.
             // Here there is only one source, so index stays 0 and length equals MovieList.Length.
             int index = 0;int length = 0;
-            System.Array resultArray;
+            System.Array sourceArray;
             
-            resultArray = this.MovieList;
-            length = index + resultArray.Length;
+            sourceArray = this.MovieList;
+            length = index + sourceArray.Length;
             // The node buffer is resized only when its length differs, so the same array is reused
             // from call to call. If MovieList goes from 5 entries to 3, the buffer shrinks to 3,
             // and no stale paths from an earlier list stay behind it. If MovieList is null, the
@@ -37,7 +37,7 @@ public partial class mainplayscript : uScriptLogic
                         
             // The buffer holds a copy, so the node cannot change MovieList itself. An empty
             // MovieList gives an empty buffer, and it is up to the node what Value becomes then.
-            System.Array.Copy(resultArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, resultArray.Length);index += resultArray.Length;
+            System.Array.Copy(sourceArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, sourceArray.Length);index += sourceArray.Length;
          }
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_108.First( this.logic_uScriptAct_AccessListString_StringList_108, this.logic_uScriptAct_AccessListString_Index_108, out this.logic_uScriptAct_AccessListString_Value_108 );
@@ -70,13 +70,13 @@ return;
 
          {
             int index = 0;int length = 0;
-            System.Array resultArray;
+            System.Array sourceArray;
             
-            resultArray = this.MovieList;
-            length = index + resultArray.Length;
+            sourceArray = this.MovieList;
+            length = index + sourceArray.Length;
             if (logic_uScriptAct_AccessListString_StringList_108.Length != length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_108, length); }
                         
-            System.Array.Copy(resultArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, resultArray.Length);index += resultArray.Length;
+            System.Array.Copy(sourceArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, sourceArray.Length);index += sourceArray.Length;
          }
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_108.Last( this.logic_uScriptAct_AccessListString_StringList_108, this.logic_uScriptAct_AccessListString_Index_108, out this.logic_uScriptAct_AccessListString_Value_108 );
@@ -105,13 +105,13 @@ return;
 
          {
             int index = 0;int length = 0;
-            System.Array resultArray;
+            System.Array sourceArray;
             
-            resultArray = this.MovieList;
-            length = index + resultArray.Length;
+            sourceArray = this.MovieList;
+            length = index + sourceArray.Length;
             if (logic_uScriptAct_AccessListString_StringList_108.Length != length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_108, length); }
                         
-            System.Array.Copy(resultArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, resultArray.Length);index += resultArray.Length;
+            System.Array.Copy(sourceArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, sourceArray.Length);index += sourceArray.Length;
          }
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_108.Random( this.logic_uScriptAct_AccessListString_StringList_108, this.logic_uScriptAct_AccessListString_Index_108, out this.logic_uScriptAct_AccessListString_Value_108 );
@@ -140,13 +140,13 @@ return;
 
          {
             int index = 0;int length = 0;
-            System.Array resultArray;
+            System.Array sourceArray;
             
-            resultArray = this.MovieList;
-            length = index + resultArray.Length;
+            sourceArray = this.MovieList;
+            length = index + sourceArray.Length;
             if (logic_uScriptAct_AccessListString_StringList_108.Length != length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_108, length); }
                         
-            System.Array.Copy(resultArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, resultArray.Length);index += resultArray.Length;
+            System.Array.Copy(sourceArray, 0, logic_uScriptAct_AccessListString_StringList_108, index, sourceArray.Length);index += sourceArray.Length;
          }
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_108.AtIndex( this.logic_uScriptAct_AccessListString_StringList_108, this.logic_uScriptAct_AccessListString_Index_108, out this.logic_uScriptAct_AccessListString_Value_108 );

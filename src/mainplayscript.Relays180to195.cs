@@ -24,19 +24,19 @@ public partial class mainplayscript : uScriptLogic
                 return;
             }
             {
-                System.Array tmpLengthChecker1;
+                System.Array sourceArray;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = this.local_Timings_System_StringArray;
+                sourceArray = this.local_Timings_System_StringArray;
                 // The log target is resized to exactly the timings length, so a shorter timings
                 // array shrinks it and leaves no stale entries from an earlier, longer copy.
-                if (this.logic_uScriptAct_Log_Target_180.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
+                if (this.logic_uScriptAct_Log_Target_180.Length != sourceCopyIndex1 + sourceArray.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_Log_Target_180, sourceCopyIndex1 + tmpLengthChecker1.Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_Log_Target_180, sourceCopyIndex1 + sourceArray.Length);
                 }
                 // Copies element by element into the node's own array; later changes to the
                 // timings array do not reach what this Log node prints.
-                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_Log_Target_180, sourceCopyIndex1, tmpLengthChecker1.Length);
-                sourceCopyIndex1 += tmpLengthChecker1.Length;
+                System.Array.Copy(sourceArray, 0, this.logic_uScriptAct_Log_Target_180, sourceCopyIndex1, sourceArray.Length);
+                sourceCopyIndex1 += sourceArray.Length;
             }
             this.logic_uScriptAct_Log_uScriptAct_Log_180.In(this.logic_uScriptAct_Log_Prefix_180, this.logic_uScriptAct_Log_Target_180, this.logic_uScriptAct_Log_Postfix_180);
             return;
@@ -73,15 +73,15 @@ public partial class mainplayscript : uScriptLogic
                 return;
             }
             {
-                System.Array tmpLengthChecker1;
+                System.Array sourceArray;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = this.local_Timings_System_StringArray;
-                if (this.logic_uScriptAct_ForEachListString_List_183.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
+                sourceArray = this.local_Timings_System_StringArray;
+                if (this.logic_uScriptAct_ForEachListString_List_183.Length != sourceCopyIndex1 + sourceArray.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + tmpLengthChecker1.Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + sourceArray.Length);
                 }
-                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1, tmpLengthChecker1.Length);
-                sourceCopyIndex1 += tmpLengthChecker1.Length;
+                System.Array.Copy(sourceArray, 0, this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1, sourceArray.Length);
+                sourceCopyIndex1 += sourceArray.Length;
             }
             // Reset rewinds the loop over the freshly copied timings, then still yields a value
             // and index, so an iteration can fire straight away.
@@ -109,17 +109,17 @@ public partial class mainplayscript : uScriptLogic
                 return;
             }
             {
-                System.Array tmpLengthChecker1;
+                System.Array sourceArray;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = this.local_Timings_System_StringArray;
+                sourceArray = this.local_Timings_System_StringArray;
                 // Same exact-length copy as in Reset; the loop always sees the current timings,
                 // and an empty timings array gives an empty list.
-                if (this.logic_uScriptAct_ForEachListString_List_183.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
+                if (this.logic_uScriptAct_ForEachListString_List_183.Length != sourceCopyIndex1 + sourceArray.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + tmpLengthChecker1.Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1 + sourceArray.Length);
                 }
-                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1, tmpLengthChecker1.Length);
-                sourceCopyIndex1 += tmpLengthChecker1.Length;
+                System.Array.Copy(sourceArray, 0, this.logic_uScriptAct_ForEachListString_List_183, sourceCopyIndex1, sourceArray.Length);
+                sourceCopyIndex1 += sourceArray.Length;
             }
             // Unlike Reset, In advances the loop by one entry on each call.
             this.logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_183.In(this.logic_uScriptAct_ForEachListString_List_183, out this.logic_uScriptAct_ForEachListString_Value_183, out this.logic_uScriptAct_ForEachListString_currentIndex_183);
@@ -261,17 +261,17 @@ public partial class mainplayscript : uScriptLogic
                 return;
             }
             {
-                System.Array tmpLengthChecker1;
+                System.Array sourceArray;
                 int sourceCopyIndex1 = 0;
-                tmpLengthChecker1 = this.local_Messages_System_StringArray;
+                sourceArray = this.local_Messages_System_StringArray;
                 // The message list is copied at its exact length, so the size counted below
                 // matches the current messages array.
-                if (this.logic_uScriptAct_GetListSizeString_List_192.Length != sourceCopyIndex1 + tmpLengthChecker1.Length)
+                if (this.logic_uScriptAct_GetListSizeString_List_192.Length != sourceCopyIndex1 + sourceArray.Length)
                 {
-                    System.Array.Resize( ref this.logic_uScriptAct_GetListSizeString_List_192, sourceCopyIndex1 + tmpLengthChecker1.Length);
+                    System.Array.Resize( ref this.logic_uScriptAct_GetListSizeString_List_192, sourceCopyIndex1 + sourceArray.Length);
                 }
-                System.Array.Copy(tmpLengthChecker1, 0, this.logic_uScriptAct_GetListSizeString_List_192, sourceCopyIndex1, tmpLengthChecker1.Length);
-                sourceCopyIndex1 += tmpLengthChecker1.Length;
+                System.Array.Copy(sourceArray, 0, this.logic_uScriptAct_GetListSizeString_List_192, sourceCopyIndex1, sourceArray.Length);
+                sourceCopyIndex1 += sourceArray.Length;
             }
             this.logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_192.In(this.logic_uScriptAct_GetListSizeString_List_192, out this.logic_uScriptAct_GetListSizeString_ListSize_192);
             this.local_194_System_Int32 = this.logic_uScriptAct_GetListSizeString_ListSize_192;

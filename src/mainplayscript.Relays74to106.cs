@@ -279,15 +279,15 @@ Relay_False_82();
 				// local_95_System_StringArray one-to-one. For example, a 5-entry source makes the
 				// list exactly 5 long, and any stale entries from a longer earlier list are
 				// dropped.
-				System.Array objectCastArray;
+				System.Array sourceArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray;
-				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
+				sourceArray = local_95_System_StringArray;
+				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + sourceArray.Length))
 				{
-				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
+				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  sourceArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
-				offset += objectCastArray.Length;
+				System.Array.Copy( sourceArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, sourceArray.Length );
+				offset += sourceArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.First( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
 			local_94_System_String = logic_uScriptAct_AccessListString_Value_86;
@@ -310,15 +310,15 @@ Relay_False_82();
 			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", Relay_Last_86 ) )
 				return;
 			{
-				System.Array objectCastArray;
+				System.Array sourceArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray;
-				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
+				sourceArray = local_95_System_StringArray;
+				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + sourceArray.Length))
 				{
-				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
+				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  sourceArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
-				offset += objectCastArray.Length;
+				System.Array.Copy( sourceArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, sourceArray.Length );
+				offset += sourceArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.Last( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
 			local_94_System_String = logic_uScriptAct_AccessListString_Value_86;
@@ -345,15 +345,15 @@ Relay_False_82();
 			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", Relay_Random_86 ) )
 				return;
 			{
-				System.Array objectCastArray;
+				System.Array sourceArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray;
-				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
+				sourceArray = local_95_System_StringArray;
+				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + sourceArray.Length))
 				{
-				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
+				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  sourceArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
-				offset += objectCastArray.Length;
+				System.Array.Copy( sourceArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, sourceArray.Length );
+				offset += sourceArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.Random( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
 			local_94_System_String = logic_uScriptAct_AccessListString_Value_86;
@@ -376,15 +376,15 @@ Relay_False_82();
 			if ( CheckDebugBreak( "b6564d16-65a3-42f2-bef2-7863ce140692", "Access_List__String_", Relay_AtIndex_86 ) )
 				return;
 			{
-				System.Array objectCastArray;
+				System.Array sourceArray;
 				int offset = 0;
-				objectCastArray = local_95_System_StringArray;
-				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + objectCastArray.Length))
+				sourceArray = local_95_System_StringArray;
+				if(logic_uScriptAct_AccessListString_StringList_86.Length != (offset + sourceArray.Length))
 				{
-				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  objectCastArray.Length );
+				System.Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_86, offset +  sourceArray.Length );
 				}
-				System.Array.Copy( objectCastArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, objectCastArray.Length );
-				offset += objectCastArray.Length;
+				System.Array.Copy( sourceArray, 0, logic_uScriptAct_AccessListString_StringList_86, offset, sourceArray.Length );
+				offset += sourceArray.Length;
 			}
 			logic_uScriptAct_AccessListString_uScriptAct_AccessListString_86.AtIndex( logic_uScriptAct_AccessListString_StringList_86, logic_uScriptAct_AccessListString_Index_86, out logic_uScriptAct_AccessListString_Value_86 );
 			local_94_System_String = logic_uScriptAct_AccessListString_Value_86;
