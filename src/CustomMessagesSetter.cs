@@ -1,9 +1,4 @@
-using System;
-using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Video;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 
 /// <summary>
 /// [ FriendlyName("Untitled") ]

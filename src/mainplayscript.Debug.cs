@@ -1,6 +1,4 @@
-using System;
 using UnityEngine;
-using UnityEngine.Video;
 public partial class mainplayscript : uScriptLogic
 {
   /// <summary>

@@ -1,8 +1,3 @@
-using System.Collections.Generic; 
-
-using UnityEngine;
-
-
 public partial class mainplayscript : uScriptLogic
 {
 

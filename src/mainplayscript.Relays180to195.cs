@@ -1,14 +1,3 @@
-using System;
-using Object = UnityEngine.Object;
-using UnityEngine.UI;
-using UnityEngine;
-using UnityEngine.Video;
-using UnityEngine.Audio;
-using UnityEngine.AI;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using MonoBehaviour = UnityEngine.MonoBehaviour;
-
 public partial class mainplayscript : uScriptLogic
 {
     void Relay_In_180()

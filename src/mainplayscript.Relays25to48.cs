@@ -1,21 +1,3 @@
-using System;
-using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.Audio;
-using Random = UnityEngine.Random;
-using UnityEngine.SceneManagement;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
-using UnityEngine.Video;
-using UnityEngine.Rendering;
-using UnityEngine.Networking;
-using UnityEngine.AI;
-using UnityEngine.Serialization;
-using UnityEngine.Playables;
-using UnityEngine.Profiling;
-
-
 public partial class mainplayscript : uScriptLogic
 {
     private void Relay_In_25()

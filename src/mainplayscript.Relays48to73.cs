@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.UI;
-using System.Runtime.InteropServices;
 
 public partial class mainplayscript : uScriptLogic
 {

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using UnityEngine;
 public partial class mainplayscript : uScriptLogic
 {
 	/// <summary>

@@ -1,5 +1,3 @@
-using System;
-
 public partial class mainplayscript : uScriptLogic
 {
    [UnityEngine.MultilineAttribute(3)]

@@ -1,6 +1,6 @@
 // Stand-in for the small Unity types the graphs and nodes use: colours, vectors, font style,
 // text anchors, random numbers, the immediate-mode GUI (its labels are kept for the screen print),
-// the video player, and the namespaces the graphs import.
+// and the video player.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -123,13 +123,3 @@ namespace UnityEngine.Video
         }
     }
 }
-
-// Namespaces the graphs import; nothing of them is used.
-namespace UnityEngine.AI { internal static class Unused { } }
-namespace UnityEngine.Audio { internal static class Unused { } }
-namespace UnityEngine.Networking { internal static class Unused { } }
-namespace UnityEngine.Playables { internal static class Unused { } }
-namespace UnityEngine.Profiling { internal static class Unused { } }
-namespace UnityEngine.Rendering { internal static class Unused { } }
-namespace UnityEngine.SceneManagement { internal static class Unused { } }
-namespace UnityEngine.Serialization { internal static class Unused { } }

@@ -66,11 +66,3 @@ namespace UnityEngine.UI
         }
     }
 }
-
-namespace UnityEngine.EventSystems
-{
-    /// <summary>
-    /// The namespace is imported by a graph; nothing of it is used.
-    /// </summary>
-    internal static class Unused { }
-}
