@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// [ FriendlyName("Untitled") ]
-/// </summary>
 [NodePath("Graphs")]
 [FriendlyName("Untitled", "")]
 [System.Serializable]

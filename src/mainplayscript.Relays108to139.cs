@@ -373,7 +373,7 @@ return;
    }
 
    /// <summary>
-   /// Sets local_KeyNameSS_System_String to the fixed Value_119, then stores it through
+   /// Sets local_KeyNameSS_System_String to the fixed Value_119, then reads that pool in
    /// Relay_In_92.
    /// </summary>
    void Relay_In_119 ()

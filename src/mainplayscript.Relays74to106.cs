@@ -472,7 +472,7 @@ Relay_False_82();
 	}
 
 	/// <summary>
-	/// Reads the stored playlist string under the key held in local_KeyNameSS_System_String. It
+	/// Reads the stored line pool under the key held in local_KeyNameSS_System_String. It
 	/// then replaces characters and splits it into a list in Relay_In_99 and Relay_In_85.
 	/// </summary>
 	private void Relay_In_92() {

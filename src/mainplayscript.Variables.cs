@@ -445,8 +445,8 @@ public partial class mainplayscript : uScriptLogic
    private bool logic_uScriptCon_CompareFloat_LessThan_116 = true;
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_119 = new uScriptAct_SetString( );
    /// <summary>
-   /// Mode names used as the start of preference keys; node 129 or 131 adds "Mode", so
-   /// "ChatRegular" becomes "ChatRegularMode".
+   /// Names of the stranger line pools; node 92 reads the pool stored under the name in
+   /// local_KeyNameSS_System_String.
    /// </summary>
    private System.String logic_uScriptAct_SetString_Value_119 = "ChatRegular";
    private bool logic_uScriptAct_SetString_Out_119 = true;
@@ -480,8 +480,8 @@ public partial class mainplayscript : uScriptLogic
    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_129 = new uScriptAct_Concatenate( );
    private object[] logic_uScriptAct_Concatenate_A_129 = new object[] {};
    /// <summary>
-   /// No separator, so the joined key is a plain run of characters, for example "ChatStart" +
-   /// "Mode" = "ChatStartMode".
+   /// No separator, so the joined key is a plain run of characters, for example "/a.mp4" +
+   /// "Mode" = "/a.mp4Mode".
    /// </summary>
    private object[] logic_uScriptAct_Concatenate_B_129 = new object[] {"Mode"};
    private System.String logic_uScriptAct_Concatenate_Separator_129 = "";
@@ -524,8 +524,8 @@ public partial class mainplayscript : uScriptLogic
    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139 = new uScriptAct_Concatenate( );
    private object[] logic_uScriptAct_Concatenate_A_139 = new object[] {};
    /// <summary>
-   /// Suffix for the key of the saved key name, for example "ChatIntro" + "SaveKey" =
-   /// "ChatIntroSaveKey".
+   /// Suffix for the key of the clip's saved set name, for example "/a.mp4" + "SaveKey" =
+   /// "/a.mp4SaveKey".
    /// </summary>
    private object[] logic_uScriptAct_Concatenate_B_139 = new object[] {"SaveKey"};
    private System.String logic_uScriptAct_Concatenate_Separator_139 = "";
