@@ -34,10 +34,14 @@ public class StrangerLinesTests
         // The first line comes 5 to 15 s after the skip, at a random time: a line shown in the
         // first 14 s is from ChatIntro.
         play.Run("click SkipButton", "click SkipButton");
+        int intro = 0;
         for (int second = 0; second < 14; second++)
         {
-            Assert.All(StrangerLines(play.Run("wait 1")), line => Assert.Contains(line, new[] { "Stranger: hi", "Stranger: hello" }));
+            string[] lines = StrangerLines(play.Run("wait 1"));
+            Assert.All(lines, line => Assert.Contains(line, new[] { "Stranger: hi", "Stranger: hello" }));
+            intro += lines.Length;
         }
+        Assert.True(intro > 0 || StrangerLines(play.Run("wait 1.5")).Length > 0, "no stranger line within 15 s of the skip");
         Assert.Contains(StrangerLines(play.Run("wait 21"))[0], new[] { "Stranger: asl?", "Stranger: where from" });
         Assert.Contains(StrangerLines(play.Run("wait 60"))[0], new[] { "Stranger: lol", "Stranger: nice" });
     }
